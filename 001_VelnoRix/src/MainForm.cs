@@ -46,14 +46,14 @@ namespace VelnoRix
             if (BitzzFile.Length > 0)
             {
                 //First initialize with a 4x6 size
-                this.CurrentComposition = new BitzzComposition(CompositionSize.size_6x4);
+                this.CurrentComposition = new BitzzComposition(CompositionSize.Picture6x4);
                 //Now open the saved compostion
                 this.OpenFile(BitzzFile);
             }
             else
             {
                 //no file defined so start with an A5 composition
-                this.CurrentComposition = new BitzzComposition(CompositionSize.size_A5);
+                this.CurrentComposition = new BitzzComposition(CompositionSize.A5);
                 this.CurrentFileName = "";
             }
             
@@ -209,7 +209,7 @@ namespace VelnoRix
 
         private void barButtonItem_A5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_A5);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.A5);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -217,7 +217,7 @@ namespace VelnoRix
 
         private void barButtonItem_A4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_A4);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.A4);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -225,7 +225,7 @@ namespace VelnoRix
 
         private void barButtonItem_A3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_A3);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.A3);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -233,7 +233,7 @@ namespace VelnoRix
 
         private void barButtonItem_Letter_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_US_Letter);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Letter);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -241,7 +241,7 @@ namespace VelnoRix
 
         private void barButtonItem_Legal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.US_Legal);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Legal);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -249,7 +249,7 @@ namespace VelnoRix
 
         private void barButtonItem_Ledger_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.US_Ledger);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Ledger);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -257,7 +257,7 @@ namespace VelnoRix
 
         private void barButtonItem_6x4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_6x4);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Picture6x4);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -265,7 +265,7 @@ namespace VelnoRix
 
         private void barButtonItem_7x5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_7x5);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Picture7x5);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -273,7 +273,7 @@ namespace VelnoRix
 
         private void barButtonItem_8x6_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_8x6);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Picture8x6);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -281,7 +281,7 @@ namespace VelnoRix
 
         private void barButtonItem_9x7_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_9x7);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Picture9x7);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -289,7 +289,7 @@ namespace VelnoRix
 
         private void barButtonItem_10x8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.CurrentComposition = new BitzzComposition(CompositionSize.size_10x8);
+            this.CurrentComposition = new BitzzComposition(CompositionSize.Picture10x8);
             this.CurrentFileName = "";
             this.RefreshRibbon();
             this.RefreshCurrentComposition(true);
@@ -315,7 +315,7 @@ namespace VelnoRix
                 this.CurrentComposition = new BitzzComposition(img.Width, img.Height);
                 // The fill style is set to Image before FillImage, and the first refresh happens
                 // below.
-                this.CurrentComposition.Background.FillStyle = FillStyle.Image;
+                this.CurrentComposition.Background.FillStyle = FillStyle.Picture;
                 this.CurrentComposition.Background.FillImage = ofdlg.FileName;
                 img.Dispose();
                 this.RefreshRibbon();
@@ -424,35 +424,35 @@ namespace VelnoRix
                     break;
                 case "GradTopBottom":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.TopBottom;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.Vertical;
                     break;
                 case "GradBottomTop":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.BottomTop;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.VerticalReversed;
                     break;
                 case "GradLeftRight":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.LeftRight;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.Horizontal;
                     break;
                 case "GradRightLeft":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.RightLeft;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.HorizontalReversed;
                     break;
                 case "GradBottomLeftTopRight":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.BottomLeftTopRight;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.BackwardDiagonalReversed;
                     break;
                 case "GradBottomRightTopLeft":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.BottomRightTopLeft;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.ForwardDiagonalReversed;
                     break;
                 case "GradTopLeftBottomRight":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.TopLeftBottomRight;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.ForwardDiagonal;
                     break;
                 case "GradTopRightBottomLeft":
                     this.CurrentComposition.Background.FillStyle = FillStyle.Gradient;
-                    this.CurrentComposition.Background.GradientStyle = GradientStyle.TopRightBottomLeft;
+                    this.CurrentComposition.Background.GradientStyle = GradientStyle.BackwardDiagonal;
                     break;
                 case "FromImage":
                     //Open file dialog
@@ -468,7 +468,7 @@ namespace VelnoRix
                     // read above are still applied and the composition is still refreshed.
                     if (res == DialogResult.OK)
                     {
-                        this.CurrentComposition.Background.FillStyle = FillStyle.Image;
+                        this.CurrentComposition.Background.FillStyle = FillStyle.Picture;
                         this.CurrentComposition.Background.FillImage = ofdlg.FileName;
                     }
                     break;
@@ -593,7 +593,7 @@ namespace VelnoRix
         #region View Tab Events
         private void barButtonItemFitOnPage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.zoomBoxBody.Displaymode = Controls.ZoomBox.DisplayMode.Fit;
+            this.zoomBoxBody.Displaymode = VelnoRix.Controls.ZoomBox.DisplayMode.Fit;
             // The zoom spinner is enabled only in Zoom mode. Fit and FullSize size the image
             // themselves.
             this.barEditItemZoomLevel.Enabled = false;
@@ -601,13 +601,13 @@ namespace VelnoRix
 
         private void barButtonItemActualSize_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.zoomBoxBody.Displaymode = Controls.ZoomBox.DisplayMode.FullSize;
+            this.zoomBoxBody.Displaymode = VelnoRix.Controls.ZoomBox.DisplayMode.FullSize;
             this.barEditItemZoomLevel.Enabled = false;
         }
 
         private void barButtonItemZoom_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            this.zoomBoxBody.Displaymode = Controls.ZoomBox.DisplayMode.Zoom;
+            this.zoomBoxBody.Displaymode = VelnoRix.Controls.ZoomBox.DisplayMode.Zoom;
             this.barEditItemZoomLevel.Enabled = true;
         }
 

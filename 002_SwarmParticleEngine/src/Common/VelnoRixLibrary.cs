@@ -4,7 +4,7 @@ using System.IO;
 namespace SwarmParticleEngine.Common
 {
 	/// <summary>
-	/// Folder paths always end in a backslash, so file names can be added straight on.
+	/// Folder paths always end in a directory separator, so file names can be added straight on.
 	/// </summary>
 	public static class VelnoRixLibrary
 	{
@@ -16,16 +16,16 @@ namespace SwarmParticleEngine.Common
 			{
                 string s = "";
                 s = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-                if (!s.EndsWith("\\")) s += "\\";
-                s+="Library\\";
+                if (!s.EndsWith(Path.DirectorySeparatorChar.ToString())) s += Path.DirectorySeparatorChar;
+                s+="Library" + Path.DirectorySeparatorChar;
                 // If there is no Library folder next to the executable, a folder under the user's
                 // Documents is used. That folder is not created here.
                 if (!Directory.Exists(s))
                 {
                     //user opslaglocatie als backup
                     s = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-                    if (!s.EndsWith("\\")) s += "\\";
-                    s += "VelnoRix\\";
+                    if (!s.EndsWith(Path.DirectorySeparatorChar.ToString())) s += Path.DirectorySeparatorChar;
+                    s += "VelnoRix" + Path.DirectorySeparatorChar;
                 }
                 return s;
 			}
@@ -39,7 +39,7 @@ namespace SwarmParticleEngine.Common
 				// Each sub-folder is built under whichever root LibraryFolder resolves to at call
 				// time.
 				string s = LibraryFolder;
-				s += "Backgrounds\\";
+				s += "Backgrounds" + Path.DirectorySeparatorChar;
 				return s;
 			}
 		}
@@ -50,7 +50,7 @@ namespace SwarmParticleEngine.Common
 			get
 			{
 				string s = LibraryFolder;
-				s += "Patterns\\";
+				s += "Patterns" + Path.DirectorySeparatorChar;
 				return s;
 			}
 		}
@@ -61,7 +61,7 @@ namespace SwarmParticleEngine.Common
 			get
 			{
 				string s = LibraryFolder;
-				s += "Objects\\";
+				s += "Objects" + Path.DirectorySeparatorChar;
 				return s;
 			}
 		}
@@ -72,7 +72,7 @@ namespace SwarmParticleEngine.Common
 			get
 			{
 				string s = LibraryFolder;
-				s += "BitzzCollections\\";
+				s += "BitzzCollections" + Path.DirectorySeparatorChar;
 				return s;
 			}
 		}
@@ -83,7 +83,7 @@ namespace SwarmParticleEngine.Common
 			get
 			{
 				string s = LibraryFolder;
-				s += "Regions\\";
+				s += "Regions" + Path.DirectorySeparatorChar;
 				return s;
 			}
 		}

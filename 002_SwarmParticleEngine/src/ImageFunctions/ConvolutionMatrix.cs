@@ -140,9 +140,10 @@ namespace SwarmParticleEngine.ImageFunctions
                 byte* src2 = (byte*)(void*)scan0Ip;
                 byte* dstScan0 = (byte*)(void*)dstScan0Ip;
 
-                // Padding bytes at the end of each row; adding it after a row moves the pointers
-                // to the start of the next row.
-                int offset = srcStride - b.Width * 3;
+                // The bytes of a row that the window's left edge does not pass, the last two
+                // pixels and the padding; adding it after a row moves the pointers to the start of
+                // the next row.
+                int offset = srcStride - (b.Width - 2) * 3;
                 // The window is three pixels wide, so there are two fewer positions than pixels in
                 // each direction. The outer one-pixel border is never written and keeps its
                 // original values.
@@ -223,9 +224,8 @@ namespace SwarmParticleEngine.ImageFunctions
                         dstScan0[(0 + 3 + srcStride)] = (byte)R;
 
                     }
-                    // The pointers have moved width*3 bytes, two pixels short of a full row.
-                    // Together with this padding they land two pixels into the next row, and the
-                    // skipped border pixels are never written.
+                    // The pointers have moved width*3 bytes, two pixels short of a full row; the
+                    // offset takes them to the start of the next row.
                     src2 += offset;
                     dstScan0 += offset;
                 }

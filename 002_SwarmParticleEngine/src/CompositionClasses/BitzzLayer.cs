@@ -13,7 +13,7 @@ namespace SwarmParticleEngine.CompositionClasses
     /// snapshot.
     /// </summary>
     [Serializable]
-    public class BitzzLayerBackup
+    public class BitzzLayer
     {
         public int Width;
         public int Height;
@@ -94,13 +94,13 @@ namespace SwarmParticleEngine.CompositionClasses
         public bool IsBusy = false;
         public string Message = "";
 
-        public BitzzLayerBackup()
+        public BitzzLayer()
         {
             // default values
             Width = 800;
             Height = 600;
         }
-        public BitzzLayerBackup(int _width, int _height, string name)
+        public BitzzLayer(int _width, int _height, string name)
         {
             Width = _width;
             Height = _height;
@@ -111,7 +111,7 @@ namespace SwarmParticleEngine.CompositionClasses
         {
             // Each layer gets its own subfolder keyed by LayerGUID, so layers never share
             // variants. The folder is created on demand, so callers can rely on it existing.
-            string tempfolder = TempFolder.VelnoRixTempFolder + LayerGUID + "\\";
+            string tempfolder = TempFolder.VelnoRixTempFolder + LayerGUID + Path.DirectorySeparatorChar;
             if (!Directory.Exists(tempfolder))
             {
                 Directory.CreateDirectory(tempfolder);
@@ -333,10 +333,11 @@ namespace SwarmParticleEngine.CompositionClasses
         public  void RenderBitzzRandom()
         {
             Clear();
-            // Without a mask, a blank canvas-sized bitmap is used.
+            // Without a mask, an opaque black canvas-sized bitmap is used, so bitzz cover the whole
+            // canvas.
             if (RegionBitmap == null)
             {
-                RegionBitmap = new Bitmap(Width, Height);    
+                RegionBitmap = ImageFX.FillColor(new Bitmap(Width, Height), Color.Black);    
             }
             int cnt = 0;
             string tempfolder = GetTempFolder();
@@ -375,7 +376,7 @@ namespace SwarmParticleEngine.CompositionClasses
             int cnt = 0;
             if (RegionBitmap == null)
             {
-                RegionBitmap = new Bitmap(Width, Height);
+                RegionBitmap = ImageFX.FillColor(new Bitmap(Width, Height), Color.Black);
             }
             
             string tempfolder = GetTempFolder();
@@ -434,7 +435,7 @@ namespace SwarmParticleEngine.CompositionClasses
             int cnt = 0;
             if (RegionBitmap == null)
             {
-                RegionBitmap = new Bitmap(Width, Height);
+                RegionBitmap = ImageFX.FillColor(new Bitmap(Width, Height), Color.Black);
             }
 
             string tempfolder = GetTempFolder();
@@ -489,7 +490,7 @@ namespace SwarmParticleEngine.CompositionClasses
             Color pixelColor = ((Bitmap)RegionBitmap).GetPixel(x, y);
             // Loops until a pixel with alpha of 4 or less is not hit, so placement is restricted
             // to the visible part of the mask. If every pixel of RegionBitmap is near-transparent
-            // this never returns, and a freshly created blank Bitmap is fully transparent.
+            // this never returns.
             while (IsTransparent(pixelColor))
             {
                 x = RandomHelper.RandomNumber(0, Width);

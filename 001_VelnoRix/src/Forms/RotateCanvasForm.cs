@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace VelnoRix.Forms
+{
+    public partial class RotateCanvasForm : Form
+    {
+        public RotateCanvasForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,196 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Configuration;
+using System.Linq;
+using System.Windows.Forms;
+using SwarmParticleEngine.Common;
+using VelnoRix.Forms;
+using Xunit;
+
+namespace VelnoRix.Tests
+{
+    public class DialogTests1
+    {
+        // The program's Settings class is internal; its Default is reached through the public
+        // ApplicationSettingsBase it derives from.
+        static ApplicationSettingsBase Settings
+        {
+            get { return (ApplicationSettingsBase)typeof(StartupForm).Assembly.GetType("VelnoRix.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        static void Click(Form form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        [Fact]
+        public void CustomSizeOkGivesTypedSizeAndCancelGivesCancel()
+        {
+            CustomSizeForm ok = new CustomSizeForm();
+            ok.Show();
+            Get<NumericUpDown>(ok, "numericWidth").Value = 1200;
+            Get<NumericUpDown>(ok, "numericHeight").Value = 800;
+            Click(ok, "OKButton");
+            Assert.Equal(DialogResult.OK, ok.Result);
+            Assert.Equal(1200, ok.SelectedWidth);
+            Assert.Equal(800, ok.SelectedHeight);
+
+            CustomSizeForm cancel = new CustomSizeForm();
+            cancel.Show();
+            Click(cancel, "CancelButton");
+            Assert.Equal(DialogResult.Cancel, cancel.Result);
+        }
+
+        [Fact]
+        public void HexColorShowsAndReadsHexText()
+        {
+            HexColorForm form = new HexColorForm();
+            form.SelectedBackcolor = Color.FromArgb(255, 128, 0);
+            form.SelectedForecolor = Color.FromArgb(0, 0, 255);
+            form.Show();
+            Assert.Equal("#FF8000", Get<TextBox>(form, "textBackcolor").Text);
+            Assert.Equal("#0000FF", Get<TextBox>(form, "textForecolor").Text);
+
+            Get<TextBox>(form, "textBackcolor").Text = "#102030";
+            Get<TextBox>(form, "textForecolor").Text = "A0B0C0";
+            Click(form, "OKButton");
+            Assert.False(form.Cancelled);
+            Assert.Equal(Color.FromArgb(16, 32, 48), form.SelectedBackcolor);
+            Assert.Equal(Color.FromArgb(160, 176, 192), form.SelectedForecolor);
+
+            HexColorForm cancel = new HexColorForm();
+            cancel.Show();
+            Click(cancel, "CancelButton");
+            Assert.True(cancel.Cancelled);
+        }
+
+        [Fact]
+        public void ColorThemesStartsOnDefaultThemeAndPickingGivesItsColours()
+        {
+            ColorThemesForm form = new ColorThemesForm();
+            form.Show();
+            // MainForm applies the colours even when nothing was picked: the default theme's.
+            Assert.Equal(Color.FromArgb(0, 0, 0), form.SelectedBackcolor);
+            Assert.Equal(Color.FromArgb(255, 255, 255), form.SelectedForecolor);
+
+            ListBox list = Get<ListBox>(form, "listBoxThemes");
+            list.SelectedIndex = list.Items.IndexOf("Ocean");
+            Click(form, "OKButton");
+            Assert.Equal(Color.FromArgb(0x00, 0x33, 0x66), form.SelectedBackcolor);
+            Assert.Equal(Color.FromArgb(0x66, 0xCC, 0xFF), form.SelectedForecolor);
+        }
+
+        [Fact]
+        public void PatternsAndObjectsListLibraryImagesAndOfferNone()
+        {
+            // VelnoRixLibrary looks for Library beside the running executable first; the test makes
+            // it there and removes only what it made.
+            string lib = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Library");
+            bool madeLib = !Directory.Exists(lib);
+            string[] made = { Path.Combine(lib, "Patterns", "dlgtest1.png"), Path.Combine(lib, "Objects", "dlgtest1.png") };
+            foreach (string file in made)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                using (Bitmap bmp = new Bitmap(16, 16)) bmp.Save(file, ImageFormat.Png);
+                File.WriteAllText(Path.ChangeExtension(file, ".txt"), "not an image");
+            }
+            try
+            {
+                PatternsForm patterns = new PatternsForm();
+                patterns.Show();
+                ListView list = Get<ListView>(patterns, "listViewPatterns");
+                Assert.Equal(new[] { "dlgtest1.png" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => t.StartsWith("dlgtest1")));
+                list.Items.Cast<ListViewItem>().First(i => i.Text == "dlgtest1.png").Selected = true;
+                Click(patterns, "OKButton");
+                Assert.False(patterns.NoPattern);
+                Assert.Equal(VelnoRixLibrary.PatternsFolder + "dlgtest1.png", patterns.SelectedPatternFile);
+                Assert.True(File.Exists(patterns.SelectedPatternFile));
+
+                PatternsForm none = new PatternsForm();
+                none.Show();
+                Click(none, "NoPatternButton");
+                Assert.True(none.NoPattern);
+
+                ObjectsForm objects = new ObjectsForm();
+                objects.Show();
+                ListView olist = Get<ListView>(objects, "listViewObjects");
+                olist.Items.Cast<ListViewItem>().First(i => i.Text == "dlgtest1.png").Selected = true;
+                Click(objects, "OKButton");
+                Assert.Equal(VelnoRixLibrary.ObjectsFolder + "dlgtest1.png", objects.SelectedObjectFile);
+            }
+            finally
+            {
+                if (madeLib)
+                    Directory.Delete(lib, true);
+                else
+                    foreach (string file in made)
+                    {
+                        File.Delete(file);
+                        File.Delete(Path.ChangeExtension(file, ".txt"));
+                    }
+            }
+        }
+
+        [Fact]
+        public void RegisterRefusesInvalidKeyAndKeepsUserKey()
+        {
+            object before = Settings["UserKey"];
+            RegisterForm form = new RegisterForm();
+            form.Show();
+            Get<TextBox>(form, "textKey").Text = "NOT-A-VALID-KEY";
+
+            // The refusal is a modal MessageBox. Under Mono it is a form in Application.OpenForms,
+            // so a timer that runs inside its modal loop closes the forms that opened after the
+            // click; the click then returns and the result can be read.
+            bool messageShown = false;
+            Form[] openBefore = Application.OpenForms.Cast<Form>().ToArray();
+            Timer closer = new Timer();
+            closer.Interval = 200;
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Except(openBefore).ToList())
+                {
+                    messageShown = true;
+                    open.Close();
+                }
+            };
+            closer.Start();
+            Click(form, "RegisterButton");
+            closer.Stop();
+
+            Assert.True(messageShown);
+            Assert.Equal(before, Settings["UserKey"]);
+            Assert.True(form.Visible);
+            form.Close();
+        }
+
+        [Fact]
+        public void StartupCheckBoxSetsShowWelcomeOnClose()
+        {
+            bool before = (bool)Settings["ShowWelcome"];
+            Settings["ShowWelcome"] = true;
+            try
+            {
+                StartupForm form = new StartupForm();
+                form.Show();
+                CheckBox box = Get<CheckBox>(form, "checkBoxShowWelcome");
+                Assert.True(box.Checked);
+                box.Checked = false;
+                Click(form, "CloseButton");
+                Assert.False((bool)Settings["ShowWelcome"]);
+            }
+            finally
+            {
+                Settings["ShowWelcome"] = before;
+                Settings.Save();
+            }
+        }
+    }
+}
