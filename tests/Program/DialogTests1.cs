@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using SwarmParticleEngine.Common;
 using VelnoRix.Forms;
 using Xunit;
+using static VelnoRix.Tests.FormDriver;
 
 namespace VelnoRix.Tests
 {
@@ -20,23 +21,13 @@ namespace VelnoRix.Tests
             get { return (ApplicationSettingsBase)typeof(StartupForm).Assembly.GetType("VelnoRix.Properties.Settings").GetProperty("Default").GetValue(null); }
         }
 
-        static T Get<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        static void Click(Form form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-        }
-
         [Fact]
         public void CustomSizeOkGivesTypedSizeAndCancelGivesCancel()
         {
             CustomSizeForm ok = new CustomSizeForm();
             ok.Show();
-            Get<NumericUpDown>(ok, "numericWidth").Value = 1200;
-            Get<NumericUpDown>(ok, "numericHeight").Value = 800;
+            Find<NumericUpDown>(ok, "numericWidth").Value = 1200;
+            Find<NumericUpDown>(ok, "numericHeight").Value = 800;
             Click(ok, "OKButton");
             Assert.Equal(DialogResult.OK, ok.Result);
             Assert.Equal(1200, ok.SelectedWidth);
@@ -55,11 +46,11 @@ namespace VelnoRix.Tests
             form.SelectedBackcolor = Color.FromArgb(255, 128, 0);
             form.SelectedForecolor = Color.FromArgb(0, 0, 255);
             form.Show();
-            Assert.Equal("#FF8000", Get<TextBox>(form, "textBackcolor").Text);
-            Assert.Equal("#0000FF", Get<TextBox>(form, "textForecolor").Text);
+            Assert.Equal("#FF8000", Find<TextBox>(form, "textBackcolor").Text);
+            Assert.Equal("#0000FF", Find<TextBox>(form, "textForecolor").Text);
 
-            Get<TextBox>(form, "textBackcolor").Text = "#102030";
-            Get<TextBox>(form, "textForecolor").Text = "A0B0C0";
+            Find<TextBox>(form, "textBackcolor").Text = "#102030";
+            Find<TextBox>(form, "textForecolor").Text = "A0B0C0";
             Click(form, "OKButton");
             Assert.False(form.Cancelled);
             Assert.Equal(Color.FromArgb(16, 32, 48), form.SelectedBackcolor);
@@ -80,7 +71,7 @@ namespace VelnoRix.Tests
             Assert.Equal(Color.FromArgb(0, 0, 0), form.SelectedBackcolor);
             Assert.Equal(Color.FromArgb(255, 255, 255), form.SelectedForecolor);
 
-            ListBox list = Get<ListBox>(form, "listBoxThemes");
+            ListBox list = Find<ListBox>(form, "listBoxThemes");
             list.SelectedIndex = list.Items.IndexOf("Ocean");
             Click(form, "OKButton");
             Assert.Equal(Color.FromArgb(0x00, 0x33, 0x66), form.SelectedBackcolor);
@@ -105,7 +96,7 @@ namespace VelnoRix.Tests
             {
                 PatternsForm patterns = new PatternsForm();
                 patterns.Show();
-                ListView list = Get<ListView>(patterns, "listViewPatterns");
+                ListView list = Find<ListView>(patterns, "listViewPatterns");
                 Assert.Equal(new[] { "dlgtest1.png" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => t.StartsWith("dlgtest1")));
                 list.Items.Cast<ListViewItem>().First(i => i.Text == "dlgtest1.png").Selected = true;
                 Click(patterns, "OKButton");
@@ -120,7 +111,7 @@ namespace VelnoRix.Tests
 
                 ObjectsForm objects = new ObjectsForm();
                 objects.Show();
-                ListView olist = Get<ListView>(objects, "listViewObjects");
+                ListView olist = Find<ListView>(objects, "listViewObjects");
                 olist.Items.Cast<ListViewItem>().First(i => i.Text == "dlgtest1.png").Selected = true;
                 Click(objects, "OKButton");
                 Assert.Equal(VelnoRixLibrary.ObjectsFolder + "dlgtest1.png", objects.SelectedObjectFile);
@@ -144,28 +135,10 @@ namespace VelnoRix.Tests
             object before = Settings["UserKey"];
             RegisterForm form = new RegisterForm();
             form.Show();
-            Get<TextBox>(form, "textKey").Text = "NOT-A-VALID-KEY";
+            Find<TextBox>(form, "textKey").Text = "NOT-A-VALID-KEY";
 
-            // The refusal is a modal MessageBox. Under Mono it is a form in Application.OpenForms,
-            // so a timer that runs inside its modal loop closes the forms that opened after the
-            // click; the click then returns and the result can be read.
-            bool messageShown = false;
-            Form[] openBefore = Application.OpenForms.Cast<Form>().ToArray();
-            Timer closer = new Timer();
-            closer.Interval = 200;
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Except(openBefore).ToList())
-                {
-                    messageShown = true;
-                    open.Close();
-                }
-            };
-            closer.Start();
-            Click(form, "RegisterButton");
-            closer.Stop();
-
-            Assert.True(messageShown);
+            // The refusal is a modal MessageBox, closed from inside its loop.
+            Assert.Single(Modal(() => Click(form, "RegisterButton")));
             Assert.Equal(before, Settings["UserKey"]);
             Assert.True(form.Visible);
             form.Close();
@@ -180,7 +153,7 @@ namespace VelnoRix.Tests
             {
                 StartupForm form = new StartupForm();
                 form.Show();
-                CheckBox box = Get<CheckBox>(form, "checkBoxShowWelcome");
+                CheckBox box = Find<CheckBox>(form, "checkBoxShowWelcome");
                 Assert.True(box.Checked);
                 box.Checked = false;
                 Click(form, "CloseButton");

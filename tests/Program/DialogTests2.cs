@@ -12,6 +12,7 @@ using VelnoRix.Controls;
 using VelnoRix.Forms;
 using VelnoRix.QuickProjects;
 using Xunit;
+using static VelnoRix.Tests.FormDriver;
 
 namespace VelnoRix.Tests
 {
@@ -20,16 +21,6 @@ namespace VelnoRix.Tests
     /// </summary>
     public class DialogTests2
     {
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        static void Click(Form form, string name)
-        {
-            Find<Button>(form, name).PerformClick();
-        }
-
         /// <summary>
         /// Runs the message loop until the form has closed itself after its background work.
         /// </summary>
@@ -102,27 +93,11 @@ namespace VelnoRix.Tests
         [Fact]
         public void RenderFormWithoutPhotosIsCancelledWithAMessage()
         {
-            // The message box is modal: a timer on this thread closes it from inside its loop.
-            bool messageShown = false;
-            Timer closer = new Timer();
-            closer.Interval = 200;
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (open.GetType().Name.Contains("MessageBox"))
-                    {
-                        messageShown = true;
-                        open.Close();
-                    }
-                }
-            };
-            closer.Start();
-            RenderForm form = new RenderForm(new BitzzLayer(200, 160, "Layer 1"));
-            closer.Stop();
-
+            // The message box is modal: it is closed from inside its loop.
+            RenderForm form = null;
+            List<Form> seen = Modal(() => form = new RenderForm(new BitzzLayer(200, 160, "Layer 1")));
             Assert.True(form.Cancelled);
-            Assert.True(messageShown);
+            Assert.Contains("MessageBox", seen.Single().GetType().Name);
         }
 
         [Fact]

@@ -27,16 +27,8 @@ namespace VelnoRix.Forms
 
         private void OKButton_Click(object sender, EventArgs e)
         {
-            try
-            {
-                SelectedBackcolor = CommonFunctions.FromHex(textBackcolor.Text);
-                SelectedForecolor = CommonFunctions.FromHex(textForecolor.Text);
-            }
-            catch (FormatException)
-            {
-                MessageBox.Show("Enter each colour as six hex digits, for example #FF8000.", "Hex colors");
-                return;
-            }
+            SelectedBackcolor = CommonFunctions.FromHex(textBackcolor.Text);
+            SelectedForecolor = CommonFunctions.FromHex(textForecolor.Text);
             Cancelled = false;
             Close();
         }
