@@ -299,7 +299,7 @@ namespace VelnoRix
         {
             //Open file dialog
             OpenFileDialog ofdlg = new OpenFileDialog();
-            ofdlg.Filter = "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.BMP;*.JPG;*.GIF;*.PNG";
+            ofdlg.Filter = "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.BMP;*.JPG;*.GIF;*.PNG;*.bmp;*.jpg;*.gif;*.png";
             ofdlg.Multiselect = false;
 
             //Set the initial directory
@@ -457,7 +457,7 @@ namespace VelnoRix
                 case "FromImage":
                     //Open file dialog
                     OpenFileDialog ofdlg = new OpenFileDialog();
-                    ofdlg.Filter = "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.BMP;*.JPG;*.GIF;*.PNG";
+                    ofdlg.Filter = "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.BMP;*.JPG;*.GIF;*.PNG;*.bmp;*.jpg;*.gif;*.png";
                     ofdlg.Multiselect = false;
 
                     //Set the initial directory
@@ -845,14 +845,30 @@ namespace VelnoRix
             this.ValidateLicense();
         }
 
+        /// <summary>
+        /// Mono's shell execute fails on some Linux systems; xdg-open then hands the address to
+        /// the system's browser.
+        /// </summary>
+        private void OpenInBrowser(string address)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                System.Diagnostics.Process.Start("xdg-open", address);
+            }
+        }
+
         private void barButtonItemManual_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.photoapp.example/Download/Manual.pdf");
+            this.OpenInBrowser("http://www.photoapp.example/Download/Manual.pdf");
         }
 
         private void barButtonItemTutorials_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.photoapp.example/Tutorials/");
+            this.OpenInBrowser("http://www.photoapp.example/Tutorials/");
         }
 
         private void barButtonItemAbout_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -873,7 +889,7 @@ namespace VelnoRix
 
         private void barButtonItemUpgrade_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.photoapp.example/Purchase.aspx");
+            this.OpenInBrowser("http://www.photoapp.example/Purchase.aspx");
         }
         #endregion
 

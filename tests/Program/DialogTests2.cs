@@ -190,11 +190,15 @@ namespace VelnoRix.Tests
             Assert.Equal(0, layer.BorderChanceOfOccurence);
             Assert.Equal(0, layer.RotateChanceOfOccurence);
             Assert.Equal(layer.ResizeMin, layer.ResizeMax);
+            // The 40x30 photos give tiles of the longer side by three quarters of it.
             Assert.Equal(layer.ResizeMax, layer.GridSpacingHorizontal);
-            Assert.Equal(layer.ResizeMax, layer.GridSpacingVertical);
-            // The first tile's top-left corner sits at the canvas's.
+            Assert.Equal((int)(layer.ResizeMax * 0.75), layer.GridSpacingVertical);
+            // The tiles meet: no row of the canvas is left uncovered.
             Assert.True(layer.HasBitzz);
-            Assert.NotEqual(0, ((Bitmap)layer.WorkingBitmap).GetPixel(1, 1).A);
+            for (int y = 0; y < composition.Height; y++)
+            {
+                Assert.NotEqual(0, ((Bitmap)layer.WorkingBitmap).GetPixel(1, y).A);
+            }
             Assert.True(form.IsDisposed);
         }
     }

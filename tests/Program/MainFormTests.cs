@@ -408,6 +408,25 @@ namespace VelnoRix.Tests
         }
 
         [Fact]
+        public void HelpLinkHandsTheAddressToTheSystemBrowser()
+        {
+            string log = Path.Combine(Folder, "browser.log");
+            string browser = Path.Combine(Folder, "browser.sh");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            MainForm form = Start();
+            Ribbon(form, "Help", "Tutorials").PerformClick();
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!(File.Exists(log) && File.ReadAllText(log).EndsWith("\n")) && watch.ElapsedMilliseconds < 10000)
+            {
+                Application.DoEvents();
+            }
+            Close(form);
+            Assert.Equal("http://www.photoapp.example/Tutorials/\n", File.ReadAllText(log));
+        }
+
+        [Fact]
         public void PersonalEditionTitleHidesLayersAndRegisterKeepsItOnABadKey()
         {
             MainForm form = Start();

@@ -169,7 +169,7 @@ namespace VelnoRix.Forms
         {
             OpenFileDialog myofd = new OpenFileDialog();
             myofd.InitialDirectory = VelnoRixLibrary.RegionsFolder;
-            myofd.Filter = "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.BMP;*.JPG;*.GIF;*.PNG";
+            myofd.Filter = "Image Files(*.bmp;*.jpg;*.gif;*.png)|*.BMP;*.JPG;*.GIF;*.PNG;*.bmp;*.jpg;*.gif;*.png";
             myofd.Multiselect = false;
             DialogResult result = myofd.ShowDialog();
             if (result == DialogResult.OK)

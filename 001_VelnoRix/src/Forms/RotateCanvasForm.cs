@@ -8,5 +8,15 @@ namespace VelnoRix.Forms
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// MainForm shows this window and refreshes it before it blocks the UI thread; under Mono
+        /// a new window paints only once its messages are handled.
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            Application.DoEvents();
+        }
     }
 }

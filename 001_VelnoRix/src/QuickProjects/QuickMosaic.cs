@@ -1,3 +1,4 @@
+using SwarmParticleEngine.Common;
 using SwarmParticleEngine.CompositionClasses;
 
 namespace VelnoRix.QuickProjects
@@ -10,8 +11,8 @@ namespace VelnoRix.QuickProjects
         }
 
         /// <summary>
-        /// Eight tiles along the longer side, without border or turn, the grid spacing the size of
-        /// a tile so that the tiles meet.
+        /// Eight tiles along the longer side, without border or turn. A tile keeps its photo's
+        /// shape, so the grid spacing is the size of the first photo's tile, so that the tiles meet.
         /// </summary>
         protected override void SetupLayer(BitzzLayer layer)
         {
@@ -20,8 +21,10 @@ namespace VelnoRix.QuickProjects
             layer.ResizeChanceOfOccurence = 100;
             layer.ResizeMin = size;
             layer.ResizeMax = size;
-            layer.GridSpacingHorizontal = size;
-            layer.GridSpacingVertical = size;
+            double ratio = layer.SourceImages.Count > 0 ? CommonFunctions.AspectRatio(layer.SourceImages[0]) : 1;
+            // Rounded down: a variant is resized twice, and a spacing a pixel short leaves no gap.
+            layer.GridSpacingHorizontal = ratio >= 1 ? size : (int)(size * ratio);
+            layer.GridSpacingVertical = ratio >= 1 ? (int)(size / ratio) : size;
             layer.BorderChanceOfOccurence = 0;
             layer.RotateChanceOfOccurence = 0;
         }
