@@ -96,7 +96,7 @@ namespace VelnoRix.Tests
             {
                 PatternsForm patterns = new PatternsForm();
                 patterns.Show();
-                ListView list = Find<ListView>(patterns, "listViewPatterns");
+                ListView list = Find<ListView>(patterns, "listViewImages");
                 Assert.Equal(new[] { "dlgtest1.png" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).Where(t => t.StartsWith("dlgtest1")));
                 list.Items.Cast<ListViewItem>().First(i => i.Text == "dlgtest1.png").Selected = true;
                 Click(patterns, "OKButton");
@@ -106,12 +106,12 @@ namespace VelnoRix.Tests
 
                 PatternsForm none = new PatternsForm();
                 none.Show();
-                Click(none, "NoPatternButton");
+                Click(none, "NoneButton");
                 Assert.True(none.NoPattern);
 
                 ObjectsForm objects = new ObjectsForm();
                 objects.Show();
-                ListView olist = Find<ListView>(objects, "listViewObjects");
+                ListView olist = Find<ListView>(objects, "listViewImages");
                 olist.Items.Cast<ListViewItem>().First(i => i.Text == "dlgtest1.png").Selected = true;
                 Click(objects, "OKButton");
                 Assert.Equal(VelnoRixLibrary.ObjectsFolder + "dlgtest1.png", objects.SelectedObjectFile);

@@ -1,6 +1,6 @@
 namespace VelnoRix.Forms
 {
-    partial class PatternsForm
+    partial class LibraryImagesForm
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,28 +18,28 @@ namespace VelnoRix.Forms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.imageListPatterns = new System.Windows.Forms.ImageList(this.components);
-            this.listViewPatterns = new System.Windows.Forms.ListView();
+            this.imageListImages = new System.Windows.Forms.ImageList(this.components);
+            this.listViewImages = new System.Windows.Forms.ListView();
             this.OKButton = new System.Windows.Forms.Button();
-            this.NoPatternButton = new System.Windows.Forms.Button();
+            this.NoneButton = new System.Windows.Forms.Button();
             this.CancelButton = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // imageListPatterns
+            // imageListImages
             // 
-            this.imageListPatterns.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
-            this.imageListPatterns.ImageSize = new System.Drawing.Size(64, 64);
+            this.imageListImages.ColorDepth = System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.imageListImages.ImageSize = new System.Drawing.Size(64, 64);
             // 
-            // listViewPatterns
+            // listViewImages
             // 
-            this.listViewPatterns.HideSelection = false;
-            this.listViewPatterns.LargeImageList = this.imageListPatterns;
-            this.listViewPatterns.Location = new System.Drawing.Point(12, 12);
-            this.listViewPatterns.MultiSelect = false;
-            this.listViewPatterns.Name = "listViewPatterns";
-            this.listViewPatterns.Size = new System.Drawing.Size(460, 300);
-            this.listViewPatterns.TabIndex = 0;
-            this.listViewPatterns.UseCompatibleStateImageBehavior = false;
+            this.listViewImages.HideSelection = false;
+            this.listViewImages.LargeImageList = this.imageListImages;
+            this.listViewImages.Location = new System.Drawing.Point(12, 12);
+            this.listViewImages.MultiSelect = false;
+            this.listViewImages.Name = "listViewImages";
+            this.listViewImages.Size = new System.Drawing.Size(460, 300);
+            this.listViewImages.TabIndex = 0;
+            this.listViewImages.UseCompatibleStateImageBehavior = false;
             // 
             // OKButton
             // 
@@ -51,15 +51,14 @@ namespace VelnoRix.Forms
             this.OKButton.UseVisualStyleBackColor = true;
             this.OKButton.Click += new System.EventHandler(this.OKButton_Click);
             // 
-            // NoPatternButton
+            // NoneButton
             // 
-            this.NoPatternButton.Location = new System.Drawing.Point(316, 321);
-            this.NoPatternButton.Name = "NoPatternButton";
-            this.NoPatternButton.Size = new System.Drawing.Size(75, 23);
-            this.NoPatternButton.TabIndex = 2;
-            this.NoPatternButton.Text = "No pattern";
-            this.NoPatternButton.UseVisualStyleBackColor = true;
-            this.NoPatternButton.Click += new System.EventHandler(this.NoPatternButton_Click);
+            this.NoneButton.Location = new System.Drawing.Point(316, 321);
+            this.NoneButton.Name = "NoneButton";
+            this.NoneButton.Size = new System.Drawing.Size(75, 23);
+            this.NoneButton.TabIndex = 2;
+            this.NoneButton.UseVisualStyleBackColor = true;
+            this.NoneButton.Click += new System.EventHandler(this.NoneButton_Click);
             // 
             // CancelButton
             // 
@@ -71,29 +70,28 @@ namespace VelnoRix.Forms
             this.CancelButton.UseVisualStyleBackColor = true;
             this.CancelButton.Click += new System.EventHandler(this.CancelButton_Click);
             // 
-            // PatternsForm
+            // LibraryImagesForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(484, 356);
-            this.Controls.Add(this.listViewPatterns);
+            this.Controls.Add(this.listViewImages);
             this.Controls.Add(this.OKButton);
-            this.Controls.Add(this.NoPatternButton);
+            this.Controls.Add(this.NoneButton);
             this.Controls.Add(this.CancelButton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Name = "PatternsForm";
+            this.Name = "LibraryImagesForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Background patterns";
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.ImageList imageListPatterns;
-        private System.Windows.Forms.ListView listViewPatterns;
+        private System.Windows.Forms.ImageList imageListImages;
+        private System.Windows.Forms.ListView listViewImages;
         private System.Windows.Forms.Button OKButton;
-        private System.Windows.Forms.Button NoPatternButton;
+        private System.Windows.Forms.Button NoneButton;
         private System.Windows.Forms.Button CancelButton;
     }
 }
