@@ -401,8 +401,6 @@ namespace VelnoRix
 
         private void barButtonItem_Exit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Close raises FormClosing, which clears the temp folder as well.
-            TempFolder.ClearVelnoRixTempFolder();
             this.Close();
         }
 
@@ -905,7 +903,8 @@ namespace VelnoRix
                 else if (dlgres == DialogResult.Yes)
                     this.SaveFile();
             }
-            TempFolder.ClearVelnoRixTempFolder();
+            if (!e.Cancel)
+                TempFolder.ClearVelnoRixTempFolder();
         }
     }
 }

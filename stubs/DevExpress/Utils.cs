@@ -43,18 +43,6 @@ namespace DevExpress.Utils
             if (this.Changed != null) this.Changed();
         }
 
-        protected override void SetItem(int index, T item)
-        {
-            base.SetItem(index, item);
-            if (this.Changed != null) this.Changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            if (this.Changed != null) this.Changed();
-        }
-
         protected override void ClearItems()
         {
             base.ClearItems();

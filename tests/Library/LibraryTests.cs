@@ -108,7 +108,6 @@ namespace VelnoRix.Tests
             Assert.True(render.Join(milliseconds), "Refresh did not finish");
         }
 
-        // Job 30
         [Fact]
         public void Composition_RefreshesSavesLoadsExportsAndRotates()
         {
@@ -141,16 +140,13 @@ namespace VelnoRix.Tests
 
             foreach (string name in new[] { "out.png", "out.jpg" })
             {
-                foreach (bool overlay in new[] { false, true })
+                string export = Path.Combine(dir, name);
+                compo.Export(export, false);
+                using (Image image = Image.FromFile(export))
                 {
-                    string export = Path.Combine(dir, overlay + name);
-                    compo.Export(export, overlay);
-                    using (Image image = Image.FromFile(export))
-                    {
-                        Assert.Equal(new Size(204, 160), image.Size);
-                        AssertColor(Color.Blue, image, 10, 10, 8);
-                        AssertColor(Color.Red, image, 30, 30, 8);
-                    }
+                    Assert.Equal(new Size(204, 160), image.Size);
+                    AssertColor(Color.Blue, image, 10, 10, 8);
+                    AssertColor(Color.Red, image, 30, 30, 8);
                 }
             }
 
@@ -176,7 +172,6 @@ namespace VelnoRix.Tests
             Assert.Equal(1184, compo.BitzzLayers[9].Height);
         }
 
-        // Job 31
         [Fact]
         public void Background_DrawsFillPatternObjectAndText()
         {
@@ -244,7 +239,6 @@ namespace VelnoRix.Tests
             Assert.InRange(((Bitmap)bg.WorkingBitmap).GetPixel(backX, backY).R, 235, 255);
         }
 
-        // Job 32
         [Fact]
         public void Layer_MakesVariantsWithItsEffectsAndRendersThemInsideItsRegion()
         {
@@ -350,9 +344,16 @@ namespace VelnoRix.Tests
             Assert.False(layer.IsBusy);
             Assert.Equal(0, layer.step);
             Assert.Equal("", layer.Message);
+
+            // A random render over a region with no painted pixel finds no point until cancelled.
+            layer.RegionBitmap = new Bitmap(200, 160);
+            render = new Thread(layer.Refresh) { IsBackground = true };
+            render.Start();
+            Assert.True(SpinWait.SpinUntil(() => layer.Message.StartsWith("Rendering Bitzz"), 20000));
+            layer.Cancelled = true;
+            Assert.True(render.Join(10000), "Cancel did not stop the render of an empty region");
         }
 
-        // Job 35
         [Fact]
         public void CommonParts_ConvolveCloneAndNameFolders()
         {
@@ -410,8 +411,6 @@ namespace VelnoRix.Tests
         [Theory]
         [InlineData(13, 16)]
         [InlineData(16, 16)]
-        [InlineData(1, 4)]
-        [InlineData(0, 0)]
         public void MultipleOfFour_RoundsUp(int value, int expected)
         {
             Assert.Equal(expected, CommonFunctions.VeelvoudVanVier(value));

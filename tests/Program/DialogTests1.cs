@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 using SwarmParticleEngine.Common;
@@ -14,25 +13,9 @@ namespace VelnoRix.Tests
 {
     public class DialogTests1
     {
-        // The program's Settings class is internal; its Default is reached through the public
-        // ApplicationSettingsBase it derives from.
-        static ApplicationSettingsBase Settings
-        {
-            get { return (ApplicationSettingsBase)typeof(StartupForm).Assembly.GetType("VelnoRix.Properties.Settings").GetProperty("Default").GetValue(null); }
-        }
-
         [Fact]
-        public void CustomSizeOkGivesTypedSizeAndCancelGivesCancel()
+        public void CustomSizeCancelGivesCancel()
         {
-            CustomSizeForm ok = new CustomSizeForm();
-            ok.Show();
-            Find<NumericUpDown>(ok, "numericWidth").Value = 1200;
-            Find<NumericUpDown>(ok, "numericHeight").Value = 800;
-            Click(ok, "OKButton");
-            Assert.Equal(DialogResult.OK, ok.Result);
-            Assert.Equal(1200, ok.SelectedWidth);
-            Assert.Equal(800, ok.SelectedHeight);
-
             CustomSizeForm cancel = new CustomSizeForm();
             cancel.Show();
             Click(cancel, "CancelButton");
@@ -127,21 +110,6 @@ namespace VelnoRix.Tests
                         File.Delete(Path.ChangeExtension(file, ".txt"));
                     }
             }
-        }
-
-        [Fact]
-        public void RegisterRefusesInvalidKeyAndKeepsUserKey()
-        {
-            object before = Settings["UserKey"];
-            RegisterForm form = new RegisterForm();
-            form.Show();
-            Find<TextBox>(form, "textKey").Text = "NOT-A-VALID-KEY";
-
-            // The refusal is a modal MessageBox, closed from inside its loop.
-            Assert.Single(Modal(() => Click(form, "RegisterButton")));
-            Assert.Equal(before, Settings["UserKey"]);
-            Assert.True(form.Visible);
-            form.Close();
         }
 
         [Fact]

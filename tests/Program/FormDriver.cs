@@ -21,6 +21,13 @@ namespace VelnoRix.Tests
             System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures));
         }
 
+        // The program's Settings class is internal; its Default is reached through the public
+        // ApplicationSettingsBase it derives from.
+        public static System.Configuration.ApplicationSettingsBase Settings
+        {
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("VelnoRix.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];

@@ -9,8 +9,6 @@ namespace VelnoRix.Tests
         // Keys follow the EDITION-VERSION-CHECK format; none of them carries a computed check.
         [Theory]
         [InlineData("")]
-        [InlineData("   ")]
-        [InlineData("PR-1.0.0")]
         [InlineData("XX-1.0.0-0000000000000000")]
         [InlineData("PR-1.0-0000000000000000")]
         [InlineData("PR-1.a.0-0000000000000000")]

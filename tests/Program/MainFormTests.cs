@@ -258,12 +258,16 @@ namespace VelnoRix.Tests
         }
 
         [Fact]
-        public void ClosingANonEmptyCompositionPromptsAndClearsTheTempFolder()
+        public void ClosingANonEmptyCompositionPromptsAndClearsTheTempFolderOnlyWhenItCloses()
         {
             MainForm form = Start();
             Composition(form).BitzzLayers[0].SourceImages.Add(MakeImage("photo.png", 40, 30, Color.Green));
             string variant = Path.Combine(Composition(form).BitzzLayers[0].GetTempFolder(), "variant.png");
             File.WriteAllText(variant, "");
+
+            Modal(() => Pick(Ribbon(form, null, "File"), "Exit"), box => Press(box, "Cancel"));
+            Assert.False(form.IsDisposed);
+            Assert.True(File.Exists(variant));
 
             List<Form> seen = Modal(form.Close, box => Press(box, "No"));
             Assert.Equal("Save composition", seen.Single().Text);
@@ -432,6 +436,7 @@ namespace VelnoRix.Tests
             MainForm form = Start();
             Assert.StartsWith("VelnoRix Personal ", form.Text);
             Assert.Equal(new[] { "Bitzz", "Render layer" }, All(Page(form, "Bitzz")).OfType<GroupBox>().Where(g => g.Visible).Select(g => g.Text));
+            object before = Settings["UserKey"];
 
             List<Form> seen = Modal(() => Ribbon(form, "Help", "Register").PerformClick(), dialog =>
             {
@@ -439,6 +444,7 @@ namespace VelnoRix.Tests
                 Click(dialog, "RegisterButton");
             }, box => box.Close(), dialog => Click(dialog, "CloseButton"));
             Assert.Equal(3, seen.Count);
+            Assert.Equal(before, Settings["UserKey"]);
             Assert.StartsWith("VelnoRix Personal ", form.Text);
             Assert.Equal(new[] { "Bitzz", "Render layer" }, All(Page(form, "Bitzz")).OfType<GroupBox>().Where(g => g.Visible).Select(g => g.Text));
             Close(form);

@@ -24,7 +24,7 @@ namespace VelnoRix.Forms
         {
             OpenFileDialog ofdlg = new OpenFileDialog();
             ofdlg.Multiselect = true;
-            ofdlg.Filter = "Images|*.jpg;*.jpeg;*.png;*.bmp;*.gif|All files|*.*";
+            ofdlg.Filter = "Images|*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.JPG;*.JPEG;*.PNG;*.BMP;*.GIF|All files|*.*";
             if (ofdlg.ShowDialog() == DialogResult.OK)
             {
                 photos.Items.AddRange(ofdlg.FileNames);

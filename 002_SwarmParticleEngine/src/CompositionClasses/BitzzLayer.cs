@@ -220,12 +220,6 @@ namespace SwarmParticleEngine.CompositionClasses
                 if (File.Exists(sourceimg))
                 {
                     Image sourceBitmap = Image.FromFile(sourceimg);
-                    Graphics g = Graphics.FromImage(sourceBitmap);
-                    g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                    g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-                    g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                    g.Save();
-                    g.Dispose();
                     // Shrinks the source once to ResizeMax + 5 so each variation is cut from a
                     // small copy rather than the full photo. The +5 keeps it slightly above the
                     // largest requested size.
@@ -245,7 +239,7 @@ namespace SwarmParticleEngine.CompositionClasses
                         // Each variation starts from an unmodified copy so effects never
                         // accumulate across variations.
                         Image bmp = (Bitmap)sourceBitmap.Clone();
-                        g = Graphics.FromImage(bmp);
+                        Graphics g = Graphics.FromImage(bmp);
                         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                         g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                         g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -490,8 +484,8 @@ namespace SwarmParticleEngine.CompositionClasses
             Color pixelColor = ((Bitmap)RegionBitmap).GetPixel(x, y);
             // Loops until a pixel with alpha of 4 or less is not hit, so placement is restricted
             // to the visible part of the mask. If every pixel of RegionBitmap is near-transparent
-            // this never returns.
-            while (IsTransparent(pixelColor))
+            // this returns only once Cancelled is set.
+            while (IsTransparent(pixelColor) && !Cancelled)
             {
                 x = RandomHelper.RandomNumber(0, Width);
                 y = RandomHelper.RandomNumber(0, Height);

@@ -15,7 +15,7 @@ namespace SwarmParticleEngine.PSDExport
         {
             public short ID;
             public byte[] ImageData;
-            public ImageCompression ImageCompression = ImageCompression.Raw;
+            public ImageCompression ImageCompression;
 
             public Channel(short id, Layer layer)
             {

@@ -5,14 +5,7 @@ namespace SwarmParticleEngine.PSDExport
 {
     public enum PsdColorMode
     {
-        Bitmap = 0,
-        Grayscale = 1,
-        Indexed = 2,
-        RGB = 3,
-        CMYK = 4,
-        Multichannel = 7,
-        Duotone = 8,
-        Lab = 9
+        RGB = 3
     }
 
     public enum ImageCompression
@@ -129,21 +122,12 @@ namespace SwarmParticleEngine.PSDExport
         }
 
         /// <summary>
-        /// Writes the compression, then the channels' data; with RLE, the byte counts of all rows of
-        /// all channels come first, then the PackBits rows.
+        /// Writes the compression, RLE, then the byte counts of all rows of all channels, then the
+        /// PackBits rows.
         /// </summary>
         private static void WriteImageData(BinaryReverseWriter writer, ImageCompression compression, List<Layer.Channel> channels, int rows, int columns)
         {
             writer.Write((short)compression);
-            if (compression == ImageCompression.Raw)
-            {
-                foreach (Layer.Channel channel in channels)
-                {
-                    writer.Write(channel.ImageData, 0, rows * columns);
-                }
-                return;
-            }
-
             MemoryStream packed = new MemoryStream();
             List<short> counts = new List<short>();
             foreach (Layer.Channel channel in channels)

@@ -9,17 +9,12 @@ namespace SwarmParticleEngine.PSDExport
     {
         public enum Unit
         {
-            In = 1,
-            Cm = 2,
-            Pt = 3,
-            Picas = 4,
-            Columns = 5
+            In = 1
         }
 
         public enum ResUnit
         {
-            PxPerInch = 1,
-            PxPerCm = 2
+            PxPerInch = 1
         }
 
         public short HRes;
