@@ -352,6 +352,7 @@ namespace VelnoRix.Tests
             Assert.True(SpinWait.SpinUntil(() => layer.Message.StartsWith("Rendering Bitzz"), 20000));
             layer.Cancelled = true;
             Assert.True(render.Join(10000), "Cancel did not stop the render of an empty region");
+            Assert.Equal(0, Count(layer.WorkingBitmap, new Rectangle(0, 0, 200, 160), c => c.A > 0));
         }
 
         [Fact]

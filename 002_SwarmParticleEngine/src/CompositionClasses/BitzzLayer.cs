@@ -356,6 +356,11 @@ namespace SwarmParticleEngine.CompositionClasses
                     Image randombitzz = Image.FromFile(files[randombitzznr]);
                     // random Centerpoint
                     Point centerpoint = GetRandomPoint();
+                    if (Cancelled)
+                    {
+                        randombitzz.Dispose();
+                        break;
+                    }
                     graphics.DrawImage(randombitzz, centerpoint.X - randombitzz.Width / 2, centerpoint.Y - randombitzz.Height / 2, randombitzz.Width, randombitzz.Height);
                     randombitzz.Dispose();
                 }
