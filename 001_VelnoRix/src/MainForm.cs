@@ -313,7 +313,7 @@ namespace VelnoRix
                 // Background keeps only the file path, so the image is disposed once its size has
                 // been read.
                 this.CurrentComposition = new BitzzComposition(img.Width, img.Height);
-                // The fill style is set to Image before FillImage, and the first refresh happens
+                // The fill style is set to Picture before FillImage, and the first refresh happens
                 // below.
                 this.CurrentComposition.Background.FillStyle = FillStyle.Picture;
                 this.CurrentComposition.Background.FillImage = ofdlg.FileName;
