@@ -393,8 +393,9 @@ namespace VelnoRix
                         this.CurrentComposition.Export(ofdlg.FileName, false);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, "Export");
                 }
             }
         }

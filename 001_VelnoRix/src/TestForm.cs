@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using System.IO;
 using VelnoRix.Controls;
 using SwarmParticleEngine.ImageFunctions;
 
@@ -31,12 +32,23 @@ namespace VelnoRix
                 return;
             }
 
-            Image img1 = Image.FromFile(ofd1.FileName);
+            // The file is copied into a 32bpp bitmap, which takes text even when the file is
+            // indexed (GIF, 8-bit PNG), and the file is released at once.
+            Image img1;
+            using (Image loaded = Image.FromFile(ofd1.FileName))
+            {
+                img1 = new Bitmap(loaded);
+            }
             Graphics gra = Graphics.FromImage(img1);
 
             // The text is drawn into the loaded image itself, so Werkfoto and every effect built
             // from it carry it.
-            gra.DrawString("LALALA", new Font("Arial", 200), new SolidBrush(Color.Pink), 100, 100);
+            using (Font font = new Font("Arial", 200))
+            using (SolidBrush brush = new SolidBrush(Color.Pink))
+            {
+                gra.DrawString("LALALA", font, brush, 100, 100);
+            }
+            gra.Dispose();
             
             Werkfoto = img1;
             zoomBox1.Image = img1;
@@ -234,13 +246,18 @@ namespace VelnoRix
 
         private void ButtonReplaceColor_Click(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(@"c:\temp\test.jpg");
+            if (Werkfoto == null)
+            {
+                return;
+            }
+            Image img = Werkfoto;
 
             ColorDialog dialog1 = new ColorDialog();
             dialog1.SolidColorOnly = false;
             dialog1.AnyColor = true;
             dialog1.AllowFullOpen = true;
             dialog1.ShowDialog();
+            dialog1.Dispose();
 
             // Both colours are fixed here, and newcolor has an alpha of 0.
             Color oldcolor = Color.FromArgb(255, 254, 0, 0);
@@ -248,7 +265,7 @@ namespace VelnoRix
 
             img = ImageFX.ReplaceColor(img, oldcolor, newcolor, 300, 250, 800, 600);
 
-            img.Save(@"c:\temp\test2.png");
+            img.Save(Path.Combine(Path.GetTempPath(), "test2.png"));
 
             zoomBox1.Image = img;
         }

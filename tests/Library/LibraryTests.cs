@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using SwarmParticleEngine.Common;
 using SwarmParticleEngine.CompositionClasses;
@@ -108,6 +110,25 @@ namespace VelnoRix.Tests
             Assert.True(render.Join(milliseconds), "Refresh did not finish");
         }
 
+        [Serializable]
+        class Probe : ISerializable
+        {
+            public static bool Built;
+
+            public Probe()
+            {
+            }
+
+            Probe(SerializationInfo info, StreamingContext context)
+            {
+                Built = true;
+            }
+
+            public void GetObjectData(SerializationInfo info, StreamingContext context)
+            {
+            }
+        }
+
         [Fact]
         public void Composition_RefreshesSavesLoadsExportsAndRotates()
         {
@@ -137,6 +158,15 @@ namespace VelnoRix.Tests
             Assert.Equal(RenderMethod.GridPatternMosaic, loaded.BitzzLayers[0].Rendermethod);
             Assert.True(loaded.BitzzLayers[0].BitzzSettingsChanged);
             AssertColor(Color.Blue, loaded.WorkingBitmap, 10, 10);
+
+            // A file that names a type a composition is not made of is refused before it is built.
+            string foreign = Path.Combine(dir, "foreign.Bitzz");
+            using (Stream stream = File.Create(foreign))
+            {
+                new BinaryFormatter().Serialize(stream, new Probe());
+            }
+            Assert.Throws<SerializationException>(() => compo.Load(foreign, ref loaded));
+            Assert.False(Probe.Built);
 
             foreach (string name in new[] { "out.png", "out.jpg" })
             {
@@ -345,14 +375,15 @@ namespace VelnoRix.Tests
             Assert.Equal(0, layer.step);
             Assert.Equal("", layer.Message);
 
-            // A random render over a region with no painted pixel finds no point until cancelled.
+            // A random render over a region with no painted pixel ends by itself and draws nothing.
             layer.RegionBitmap = new Bitmap(200, 160);
             render = new Thread(layer.Refresh) { IsBackground = true };
             render.Start();
-            Assert.True(SpinWait.SpinUntil(() => layer.Message.StartsWith("Rendering Bitzz"), 20000));
+            bool ended = render.Join(20000);
             layer.Cancelled = true;
-            Assert.True(render.Join(10000), "Cancel did not stop the render of an empty region");
+            Assert.True(ended, "The render of an empty region did not end");
             Assert.Equal(0, Count(layer.WorkingBitmap, new Rectangle(0, 0, 200, 160), c => c.A > 0));
+            Assert.False(layer.HasBitzz);
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SwarmParticleEngine.Common;
+using VelnoRix.Controls;
 using VelnoRix.Forms;
 using Xunit;
 using static VelnoRix.Tests.FormDriver;
@@ -131,6 +132,30 @@ namespace VelnoRix.Tests
             {
                 Settings["ShowWelcome"] = before;
                 Settings.Save();
+            }
+        }
+
+        [Fact]
+        public void TestFormOpensAnIndexedImageAndReplacesAColourInIt()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "DialogTests1-" + Guid.NewGuid() + ".gif");
+            System.Diagnostics.Process.Start("convert", "-size 1200x900 xc:rgb(254,0,0) " + file).WaitForExit();
+            try
+            {
+                TestForm form = new TestForm();
+                form.Show();
+                Modal(() => Click(form, "button1"), Choose(file));
+                ZoomBox box = Find<ZoomBox>(form, "zoomBox1");
+                Assert.Equal(Color.FromArgb(254, 0, 0).ToArgb(), ((Bitmap)box.Image).GetPixel(1000, 800).ToArgb());
+
+                // The colour dialog is closed; the fixed red becomes transparent.
+                Modal(() => Click(form, "ButtonReplaceColor"));
+                Assert.Equal(0, ((Bitmap)box.Image).GetPixel(1000, 800).A);
+                form.Close();
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
     }

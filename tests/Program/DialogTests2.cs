@@ -140,6 +140,12 @@ namespace VelnoRix.Tests
             Assert.Equal(12, layer.RotateMax);
             Assert.False(layer.FlipVertically);
             Assert.True(layer.BitzzSettingsChanged);
+
+            // The largest value of a slider's box reaches the slider.
+            TextSlider slider = new TextSlider();
+            NumericUpDown box = slider.Controls.OfType<NumericUpDown>().Single();
+            box.Value = box.Maximum;
+            Assert.Equal(box.Value, slider.Value);
         }
 
         [Fact]
@@ -171,6 +177,20 @@ namespace VelnoRix.Tests
 
             Assert.True(WaitClosed(form));
             Assert.Equal("8BPS", new string(File.ReadAllBytes(file).Take(4).Select(b => (char)b).ToArray()));
+
+            // Cancel while the background is exported writes no file.
+            file = Path.ChangeExtension(file, ".cancelled.psd");
+            exporter = new PSDExportObject(new BitzzComposition(1600, 1200));
+            form = new PSDForm(ref exporter, file);
+            form.Show();
+            Stopwatch watch = Stopwatch.StartNew();
+            while (exporter.UpdateMessage != "Exporting background" && watch.ElapsedMilliseconds < 20000)
+            {
+                Application.DoEvents();
+            }
+            Click(form, "CancelButton");
+            Assert.True(WaitClosed(form));
+            Assert.False(File.Exists(file));
         }
 
         [Fact]

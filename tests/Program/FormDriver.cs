@@ -39,6 +39,18 @@ namespace VelnoRix.Tests
         }
 
         /// <summary>
+        /// Answers Mono's open or save dialog: the path typed as the file name, then Open or Save.
+        /// </summary>
+        public static Action<Form> Choose(string path)
+        {
+            return dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
+        /// <summary>
         /// Runs the action while a timer answers the modal forms it opens. Under Mono a modal
         /// dialog or message box is a form in Application.OpenForms and the timer ticks inside
         /// its loop: the newest shown form gets the next answer, run from that loop; a form beyond

@@ -107,18 +107,6 @@ namespace VelnoRix.Tests
         }
 
         /// <summary>
-        /// Answers Mono's open or save dialog: the path typed as the file name, then Open or Save.
-        /// </summary>
-        static Action<Form> Choose(string path)
-        {
-            return dialog =>
-            {
-                dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-            };
-        }
-
-        /// <summary>
         /// Raises a mouse event of the control as the pointer would, at x, y.
         /// </summary>
         static void Mouse(Control control, string handler, int x, int y, int delta)
@@ -238,6 +226,15 @@ namespace VelnoRix.Tests
                     Assert.Equal(name.EndsWith("png") ? ImageFormat.Png : ImageFormat.Jpeg, image.RawFormat);
                 }
             }
+
+            // A file that cannot be written is reported.
+            string message = null;
+            Modal(() => Pick(Ribbon(form, null, "File"), "Export"), Choose(Path.Combine(Folder, "missing", "export.png")), box =>
+            {
+                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                box.Close();
+            });
+            Assert.NotNull(message);
             Close(form);
         }
 
@@ -370,6 +367,9 @@ namespace VelnoRix.Tests
         public void RegionBrushStrokeIsStoredOnTheLayer()
         {
             MainForm form = Start();
+            // Cancel leaves the layer without a mask, so it still covers the whole canvas.
+            Modal(() => Ribbon(form, "Bitzz", "Region").PerformClick(), dialog => Click(dialog, "CancelButton"));
+            Assert.Null(Composition(form).BitzzLayers[0].RegionBitmap);
             Modal(() => Ribbon(form, "Bitzz", "Region").PerformClick(), dialog =>
             {
                 Click(dialog, "BrushButton");

@@ -83,6 +83,9 @@ namespace VelnoRix.Controls
         public TextSlider()
         {
             InitializeComponent();
+            // The box starts with the slider's bounds, so a value typed in it always fits the
+            // slider.
+            BoxValue.Maximum = SlideBar.Maximum;
         }
         #endregion
 

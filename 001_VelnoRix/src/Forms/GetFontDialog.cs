@@ -71,7 +71,14 @@ namespace VelnoRix.Forms
                         break;
                 }
 
+                // The previous preview font is released, unless it is the form's own that the
+                // label showed before its first font.
+                Font OldFont = labelPreview.Font;
                 labelPreview.Font = NewFont;
+                if (OldFont != this.Font)
+                {
+                    OldFont.Dispose();
+                }
                 labelPreview.ForeColor = PanelColor.BackColor;
                 PanelPreview.BackColor = FitColor(PanelColor.BackColor);
                 
@@ -110,6 +117,7 @@ namespace VelnoRix.Forms
             {
                 comboFontStyle.Items.Add("Underline");
             }
+            TestFont.Dispose();
 
             // Selecting the first available style fires comboFontStyle_SelectedIndexChanged, which
             // refreshes the preview for the new family.
@@ -195,6 +203,7 @@ namespace VelnoRix.Forms
                 PanelColor.BackColor = MyDialog.Color;
                 UpdatePreview();
             }
+            MyDialog.Dispose();
         }
 
         /// <summary>

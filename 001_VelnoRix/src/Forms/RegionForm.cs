@@ -59,13 +59,16 @@ namespace VelnoRix.Forms
             //set bitmap
             if (CurrentLayer.RegionBitmap == null)
             {
-                // A layer without a mask gets an empty 32bpp ARGB bitmap of the layer's size,
-                // which starts fully transparent.
-                CurrentLayer.RegionBitmap = new Bitmap(CurrentLayer.Width, CurrentLayer.Height);
+                // A layer without a mask is edited on an empty 32bpp ARGB bitmap of the layer's
+                // size, which starts fully transparent. The layer keeps no mask until it is saved.
+                PBoxRegion.Image = new Bitmap(CurrentLayer.Width, CurrentLayer.Height);
             }
-            // Edits go to a clone, so Cancel leaves the layer's bitmap untouched. Only
-            // SaveSettings writes the mask back.
-            PBoxRegion.Image = (Image)CurrentLayer.RegionBitmap.Clone();
+            else
+            {
+                // Edits go to a clone, so Cancel leaves the layer's bitmap untouched. Only
+                // SaveSettings writes the mask back.
+                PBoxRegion.Image = (Image)CurrentLayer.RegionBitmap.Clone();
+            }
 
             // SetBrushSize reads PBoxRegion.Image, so it must run after the image is assigned.
             this.SetBrushSize();
@@ -150,8 +153,13 @@ namespace VelnoRix.Forms
                 Bitmap mybmp = new Bitmap(this.ResBrushSize + 1, this.ResBrushSize + 1);
                 Graphics gmp = Graphics.FromImage(mybmp);
 
-                gmp.DrawEllipse(new Pen(Color.Gray, 2), 0, 0, this.ResBrushSize, this.ResBrushSize);
+                using (Pen pen = new Pen(Color.Gray, 2))
+                {
+                    gmp.DrawEllipse(pen, 0, 0, this.ResBrushSize, this.ResBrushSize);
+                }
+                gmp.Dispose();
                 Cursor mycursor = new Cursor(mybmp.GetHicon());
+                mybmp.Dispose();
                 this.PBoxRegion.Cursor = mycursor;
             }
         }
@@ -217,7 +225,8 @@ namespace VelnoRix.Forms
             gmpre.DrawImage(this.PBoxRegion.Image, 0, 0);
             gmpre.Dispose();
 
-            TextForm myform = new TextForm(previewimage, "Text", new Font("Arial", 60),
+            Font textfont = new Font("Arial", 60);
+            TextForm myform = new TextForm(previewimage, "Text", textfont,
                 Color.Black, new Point(10, 10), this.fontnames);
             myform.ShowDialog();
 
@@ -230,6 +239,8 @@ namespace VelnoRix.Forms
 
                 this.PBoxRegion.Refresh();
             }
+            myform.Dispose();
+            textfont.Dispose();
 
             // Text mode makes mouse drags draw nothing.
             this.workmode = WorkMode.Text;
@@ -319,7 +330,10 @@ namespace VelnoRix.Forms
             // Color.Transparent fill would leave the mask unchanged, and the eraser would do
             // nothing.
             gmp.CompositingMode = CompositingMode.SourceCopy;
-            gmp.FillEllipse(new SolidBrush(BrushColor), x, y, this.BrushSize, this.BrushSize);
+            using (SolidBrush brush = new SolidBrush(BrushColor))
+            {
+                gmp.FillEllipse(brush, x, y, this.BrushSize, this.BrushSize);
+            }
             gmp.Dispose();
 
             // Only the area around the stroke is repainted, in control pixels; false skips child

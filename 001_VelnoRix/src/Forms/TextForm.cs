@@ -81,16 +81,31 @@ namespace VelnoRix.Forms
             // do not remain.
             Bitmap Bmp = new Bitmap(tempfoto);
             Graphics Gr = Graphics.FromImage(Bmp);
-            Gr.DrawString(textBoxTitel.Text, SelectedFont, new SolidBrush(SelectedColor), (float)StartPos.X, (float)StartPos.Y);
+            using (SolidBrush brush = new SolidBrush(SelectedColor))
+            {
+                Gr.DrawString(textBoxTitel.Text, SelectedFont, brush, (float)StartPos.X, (float)StartPos.Y);
+            }
             Gr.Dispose();
 
+            // The previous preview is released once the new one is shown.
+            Image OldPreview = PreviewBox.Image;
             PreviewBox.Image = Bmp;
+            if (OldPreview != null)
+            {
+                OldPreview.Dispose();
+            }
         }
         #region " Component Designer genereerde code "
 
         protected override void Dispose(bool disposing) {
 			if (disposing && components != null) {
 				components.Dispose();
+			}
+			if (disposing) {
+				tempfoto.Dispose();
+				if (PreviewBox.Image != null) {
+					PreviewBox.Image.Dispose();
+				}
 			}
 			base.Dispose(disposing);
 		}

@@ -172,8 +172,11 @@ namespace SwarmParticleEngine.Common
             Graphics mygraphics = Graphics.FromImage(testImage);
             try
             {
-                // The Font and brush made here are not disposed.
-                mygraphics.DrawString("a", new Font(FamilyName, 8), new SolidBrush(Color.Black), 0, 0);
+                using (Font font = new Font(FamilyName, 8))
+                using (SolidBrush brush = new SolidBrush(Color.Black))
+                {
+                    mygraphics.DrawString("a", font, brush, 0, 0);
+                }
                 ReturnValue = true;
             }
             catch (Exception)

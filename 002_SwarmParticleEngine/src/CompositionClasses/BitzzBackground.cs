@@ -103,7 +103,10 @@ namespace SwarmParticleEngine.CompositionClasses
                     g = Graphics.FromImage(WorkingBitmap);
                     // Fills Width by Height, not the bitmap's own size, so the two are expected to
                     // match.
-                    g.FillRectangle(new SolidBrush(this.BackColor), 0, 0, Width, Height);
+                    using (SolidBrush brush = new SolidBrush(this.BackColor))
+                    {
+                        g.FillRectangle(brush, 0, 0, Width, Height);
+                    }
                     g.Dispose();
                     break;
 
@@ -159,8 +162,10 @@ namespace SwarmParticleEngine.CompositionClasses
             //if patternfile selected, fill with pattern
             if (PatternFile.Trim().Length > 0 && File.Exists(PatternFile))
             {
-                // The pattern image loaded here is not disposed.
-                WorkingBitmap=ImageFX.FillPattern(WorkingBitmap,Image.FromFile(PatternFile));
+                using (Image pattern = Image.FromFile(PatternFile))
+                {
+                    WorkingBitmap=ImageFX.FillPattern(WorkingBitmap,pattern);
+                }
                 
             }
 
@@ -239,8 +244,11 @@ namespace SwarmParticleEngine.CompositionClasses
             if (Text.Trim().Length > 0)
             {
                 Graphics g2 = Graphics.FromImage(WorkingBitmap);
-                // The text is drawn unwrapped at TextStartPos. The brush is not disposed.
-                g2.DrawString(Text, TextFont, new SolidBrush(this.TextColor),TextStartPos);
+                // The text is drawn unwrapped at TextStartPos.
+                using (SolidBrush brush = new SolidBrush(this.TextColor))
+                {
+                    g2.DrawString(Text, TextFont, brush,TextStartPos);
+                }
                 g2.Dispose();
             }
 

@@ -179,12 +179,14 @@ namespace SwarmParticleEngine.CompositionClasses
         /// <param name="Filename">De volledige bestandsnaam.</param>
         public void Save(string Filename)
         {
-            System.IO.Stream saveFileStream = System.IO.File.Open(Filename, System.IO.FileMode.Create);
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            using (System.IO.Stream saveFileStream = System.IO.File.Open(Filename, System.IO.FileMode.Create))
+            {
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 
-            binaryFormatter.Serialize(saveFileStream, this);
-            saveFileStream.Flush();
-            saveFileStream.Close();
+                binaryFormatter.Serialize(saveFileStream, this);
+                saveFileStream.Flush();
+                saveFileStream.Close();
+            }
         }
         /// <summary>
         /// Laad een .bcomp bestand zodat alle waarden van een gepersisteerde BitzzComposition instance in het nieuwe object worden gestoken. 
@@ -193,11 +195,14 @@ namespace SwarmParticleEngine.CompositionClasses
         /// <param name="IntoCompo">Refereer naar een BitzzComposition object en plaats de geladen waarden in het object dat verwezen wordt.</param>
         public void Load(string Filename, ref BitzzComposition IntoCompo)
         {
-            System.IO.Stream loadFileStream = System.IO.File.Open(Filename, System.IO.FileMode.Open);
-            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            
-            IntoCompo = (BitzzComposition)binaryFormatter.Deserialize(loadFileStream);
-            loadFileStream.Close();
+            using (System.IO.Stream loadFileStream = System.IO.File.Open(Filename, System.IO.FileMode.Open))
+            {
+                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                binaryFormatter.Binder = new CompositionBinder();
+
+                IntoCompo = (BitzzComposition)binaryFormatter.Deserialize(loadFileStream);
+                loadFileStream.Close();
+            }
 
             foreach (BitzzLayer mBL in IntoCompo.BitzzLayers)
             {
@@ -347,5 +352,27 @@ namespace SwarmParticleEngine.CompositionClasses
             return null;
         }
 
+        /// <summary>
+        /// A .Bitzz file may only name the types that a composition is made of: this library's,
+        /// System.Drawing's (bitmaps, colours, fonts) and the lists of photo names and layers.
+        /// Any other type is refused before it is built.
+        /// </summary>
+        private sealed class CompositionBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                string name = new System.Reflection.AssemblyName(assemblyName).Name;
+                if (name == "SwarmParticleEngine" || name == "System.Drawing" || name == "mscorlib")
+                {
+                    Type type = Type.GetType(typeName + ", " + assemblyName);
+                    if (type != null && (type.Assembly != typeof(object).Assembly
+                        || type == typeof(System.Collections.Generic.List<string>) || type == typeof(System.Collections.Generic.List<BitzzLayer>)))
+                    {
+                        return type;
+                    }
+                }
+                throw new System.Runtime.Serialization.SerializationException("A composition holds no " + typeName);
+            }
+        }
     }     
 }

@@ -156,9 +156,10 @@ namespace SwarmParticleEngine.CompositionClasses
             }
             
             // The variant phase has already counted up to VariationsPerImage * SourceImages.Count,
-            // so the total is widened to include the render steps. With 10 variations of 3 images
-            // and 2000 bitzz the bar runs 0..2030.
-            maxSteps = (NumberOfBitzz + (VariationsPerImage * SourceImages.Count));
+            // so the total is widened to include the render steps: one per bitzz when random, one
+            // per grid point otherwise. With 10 variations of 3 images and 2000 bitzz the random
+            // bar runs 0..2030.
+            maxSteps = ((Rendermethod == RenderMethod.Random ? NumberOfBitzz : (Width / GridSpacingHorizontal + 1) * (Height / GridSpacingVertical + 1)) + (VariationsPerImage * SourceImages.Count));
             switch (Rendermethod)
             {
                 case RenderMethod.Random:
@@ -223,7 +224,9 @@ namespace SwarmParticleEngine.CompositionClasses
                     // Shrinks the source once to ResizeMax + 5 so each variation is cut from a
                     // small copy rather than the full photo. The +5 keeps it slightly above the
                     // largest requested size.
+                    Image sourceFile = sourceBitmap;
                     sourceBitmap = ImageFX.ResizeImage(sourceBitmap, ResizeMax + 5);
+                    sourceFile.Dispose();
                     for (int i = 0; i < VariationsPerImage; i++)
                     {
                         if (Cancelled)
@@ -317,6 +320,7 @@ namespace SwarmParticleEngine.CompositionClasses
                         // dispose
                         bmp.Dispose();
                     }
+                    sourceBitmap.Dispose();
                 }
             }
             // Set even when cancelled, so a partial variant set is reused on the next Refresh
@@ -336,8 +340,9 @@ namespace SwarmParticleEngine.CompositionClasses
             int cnt = 0;
             string tempfolder = GetTempFolder();
             List<string> files = new List<string>(Directory.GetFiles(tempfolder));
-            // With no variants on disk, the canvas stays blank and HasBitzz remains false.
-            if (files.Count > 0)
+            // With no variants on disk, or no visible mask pixel to place them on, the canvas stays
+            // blank and HasBitzz remains false.
+            if (files.Count > 0 && HasVisiblePixel())
             {
                 Graphics graphics = Graphics.FromImage(WorkingBitmap);
                 for (int i = 0; i < NumberOfBitzz; i++)
@@ -488,8 +493,8 @@ namespace SwarmParticleEngine.CompositionClasses
             y = RandomHelper.RandomNumber(0, Height);
             Color pixelColor = ((Bitmap)RegionBitmap).GetPixel(x, y);
             // Loops until a pixel with alpha of 4 or less is not hit, so placement is restricted
-            // to the visible part of the mask. If every pixel of RegionBitmap is near-transparent
-            // this returns only once Cancelled is set.
+            // to the visible part of the mask, which RenderBitzzRandom has found to hold at least
+            // one pixel. Cancelled also ends the search.
             while (IsTransparent(pixelColor) && !Cancelled)
             {
                 x = RandomHelper.RandomNumber(0, Width);
@@ -498,6 +503,21 @@ namespace SwarmParticleEngine.CompositionClasses
             }
             Point newpoint = new Point(x, y);
             return newpoint;
+        }
+
+        private bool HasVisiblePixel()
+        {
+            for (int y = 0; y < Height; y++)
+            {
+                for (int x = 0; x < Width; x++)
+                {
+                    if (!IsTransparent(((Bitmap)RegionBitmap).GetPixel(x, y)))
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
         }
 
         private bool IsBlack(Color kleur)

@@ -232,6 +232,7 @@ namespace SwarmParticleEngine.ImageFunctions
                 // unlock both images
                 b.UnlockBits(dstData);
                 src.UnlockBits(srcData);
+                src.Dispose();
 
             }
 

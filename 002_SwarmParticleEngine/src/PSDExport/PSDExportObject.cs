@@ -127,7 +127,11 @@ namespace SwarmParticleEngine.PSDExport
                 }
             }
 
-            psdFile.Save(Filename);
+            // A cancelled export writes no file.
+            if (!Cancelled)
+            {
+                psdFile.Save(Filename);
+            }
             psdFile = null;
 
             IsBusy = false;

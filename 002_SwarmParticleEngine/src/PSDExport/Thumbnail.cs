@@ -37,7 +37,8 @@ namespace SwarmParticleEngine.PSDExport
                 {
                     byte[] jpeg = reader.ReadBytes((int)(reader.BaseStream.Length - reader.BaseStream.Position));
                     using (MemoryStream imgStream = new MemoryStream(jpeg))
-                        m_thumbnailImage = (Bitmap)System.Drawing.Image.FromStream(imgStream).Clone();
+                    using (System.Drawing.Image decoded = System.Drawing.Image.FromStream(imgStream))
+                        m_thumbnailImage = (Bitmap)decoded.Clone();
                 }
                 else
                 {
