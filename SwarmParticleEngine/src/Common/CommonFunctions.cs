@@ -16,11 +16,10 @@ namespace SwarmParticleEngine.Common
         public static string ToHex(Color c)
         {
             //Return RGB values as HEX color
-            string s="#" + 
+            return "#" + 
                      c.R.ToString("X2") +
                      c.G.ToString("X2") +
                      c.B.ToString("X2");
-            return s;
         }
 
 
@@ -122,7 +121,7 @@ namespace SwarmParticleEngine.Common
         public static int VeelvoudVanVier(int getal)
         {
             int ReturnValue = getal;
-            while (Convert.ToDouble(ReturnValue) % 4 != 0)
+            while (ReturnValue % 4 != 0)
             {
                 ReturnValue++;
             }
@@ -147,7 +146,7 @@ namespace SwarmParticleEngine.Common
         public static List<string> GetFontList()
         {
             List<string> FontList = new List<string>();
-            //Instanstiate an InstalledOfntCollection object
+            //Instantiate an InstalledFontCollection object
             System.Drawing.Text.InstalledFontCollection ifc = new System.Drawing.Text.InstalledFontCollection();
 
             foreach (System.Drawing.FontFamily ff in ifc.Families)

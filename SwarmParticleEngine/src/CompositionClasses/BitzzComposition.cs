@@ -174,7 +174,7 @@ namespace SwarmParticleEngine.CompositionClasses
         }
 
         /// <summary>
-        /// Sla de actuele compositie op in binaire vorm in een .bcomp bestand.
+        /// Sla de actuele compositie op in binaire vorm in een .Bitzz bestand.
         /// </summary>
         /// <param name="Filename">De volledige bestandsnaam.</param>
         public void Save(string Filename)
@@ -189,7 +189,7 @@ namespace SwarmParticleEngine.CompositionClasses
             }
         }
         /// <summary>
-        /// Laad een .bcomp bestand zodat alle waarden van een gepersisteerde BitzzComposition instance in het nieuwe object worden gestoken. 
+        /// Laad een .Bitzz bestand zodat alle waarden van een gepersisteerde BitzzComposition instance in het nieuwe object worden gestoken. 
         /// </summary>
         /// <param name="Filename">De volledige bestandsnaam.</param>
         /// <param name="IntoCompo">Refereer naar een BitzzComposition object en plaats de geladen waarden in het object dat verwezen wordt.</param>
@@ -204,11 +204,11 @@ namespace SwarmParticleEngine.CompositionClasses
                 loadFileStream.Close();
             }
 
-            foreach (BitzzLayer mBL in IntoCompo.BitzzLayers)
+            foreach (BitzzLayer layer in IntoCompo.BitzzLayers)
             {
-                if (mBL.SourceImages.Count > 0)
+                if (layer.SourceImages.Count > 0)
                 {
-                    mBL.BitzzSettingsChanged = true; // Foto's worden niet opgelsagen in Bitzz bestanden daarom moet een nieuw btizz object worden gemaakt aan de hand van een reseed.
+                    layer.BitzzSettingsChanged = true; // Foto's worden niet opgelsagen in Bitzz bestanden daarom moet een nieuw btizz object worden gemaakt aan de hand van een reseed.
                 }
             }
         }
@@ -266,47 +266,47 @@ namespace SwarmParticleEngine.CompositionClasses
         /// <param name="Rotation"></param>
         public void RotateComposition(CompositionRotate Rotation)
         {
-            int mWidth = this.Height;
-            int mHeight = this.Width;
+            int newWidth = this.Height;
+            int newHeight = this.Width;
 
-            float mRotation = 90;
+            float angle = 90;
             switch (Rotation)
             {
                 case CompositionRotate.Left:
-                    mRotation = -90;
+                    angle = -90;
                     break;
                 case CompositionRotate.Right:
-                    mRotation = 90;
+                    angle = 90;
                     break;
             }
 
-            this.Width = mWidth;
-            this.Height = mHeight;
+            this.Width = newWidth;
+            this.Height = newHeight;
 
             if (WorkingBitmap != null)
             {
-                WorkingBitmap = (Bitmap)ImageFX.RotateImg(WorkingBitmap, mRotation);
+                WorkingBitmap = (Bitmap)ImageFX.RotateImg(WorkingBitmap, angle);
             }
-            this.Background.Width = mWidth;
-            this.Background.Height = mHeight;
+            this.Background.Width = newWidth;
+            this.Background.Height = newHeight;
 
             if (this.Background.WorkingBitmap != null)
             {
-                this.Background.WorkingBitmap = (Bitmap)ImageFX.RotateImg(this.Background.WorkingBitmap, mRotation);
+                this.Background.WorkingBitmap = ImageFX.RotateImg(this.Background.WorkingBitmap, angle);
             }
 
             foreach (BitzzLayer l in BitzzLayers)
             {
-                l.Width = mWidth;
-                l.Height = mHeight;
+                l.Width = newWidth;
+                l.Height = newHeight;
 
                 if (l.WorkingBitmap != null)
                 {
-                    l.WorkingBitmap = (Bitmap)ImageFX.RotateImg(l.WorkingBitmap, mRotation);
+                    l.WorkingBitmap = ImageFX.RotateImg(l.WorkingBitmap, angle);
                 }
                 if (l.RegionBitmap != null)
                 {
-                    l.RegionBitmap = (Bitmap)ImageFX.RotateImg(l.RegionBitmap, mRotation);
+                    l.RegionBitmap = ImageFX.RotateImg(l.RegionBitmap, angle);
                 }
                 l.Clear();
             }
@@ -320,9 +320,9 @@ namespace SwarmParticleEngine.CompositionClasses
         {
             bool IsEmpty = true;
             int SourceCount = 0;
-            foreach (BitzzLayer mLayers in BitzzLayers)
+            foreach (BitzzLayer layer in BitzzLayers)
             {
-                SourceCount += mLayers.SourceImages.Count;
+                SourceCount += layer.SourceImages.Count;
             }
 
             if (SourceCount > 0)

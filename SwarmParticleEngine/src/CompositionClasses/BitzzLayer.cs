@@ -224,9 +224,9 @@ namespace SwarmParticleEngine.CompositionClasses
                     // Shrinks the source once to ResizeMax + 5 so each variation is cut from a
                     // small copy rather than the full photo. The +5 keeps it slightly above the
                     // largest requested size.
-                    Image sourceFile = sourceBitmap;
+                    Image fullSizeBitmap = sourceBitmap;
                     sourceBitmap = ImageFX.ResizeImage(sourceBitmap, ResizeMax + 5);
-                    sourceFile.Dispose();
+                    fullSizeBitmap.Dispose();
                     for (int i = 0; i < VariationsPerImage; i++)
                     {
                         if (Cancelled)
@@ -501,8 +501,7 @@ namespace SwarmParticleEngine.CompositionClasses
                 y = RandomHelper.RandomNumber(0, Height);
                 pixelColor = ((Bitmap)RegionBitmap).GetPixel(x, y);
             }
-            Point newpoint = new Point(x, y);
-            return newpoint;
+            return new Point(x, y);
         }
 
         private bool HasVisiblePixel()

@@ -19,8 +19,7 @@ namespace SwarmParticleEngine.CompositionClasses
             this.Clear();
             for(int i=0;i<NumberOfLayers;i++)
             {
-                string s = "Layer " + (i + 1).ToString();
-                this.Add(new BitzzLayer(_width, _height, s));
+                this.Add(new BitzzLayer(_width, _height, "Layer " + (i + 1).ToString()));
             }
         }
     }

@@ -134,11 +134,8 @@ namespace SwarmParticleEngine.ImageFunctions
             unsafe
             {
 
-                IntPtr scan0Ip = srcData.Scan0;
-                IntPtr dstScan0Ip = dstData.Scan0;
-
-                byte* src2 = (byte*)(void*)scan0Ip;
-                byte* dstScan0 = (byte*)(void*)dstScan0Ip;
+                byte* srcPtr = (byte*)srcData.Scan0;
+                byte* dstPtr = (byte*)dstData.Scan0;
 
                 // The bytes of a row that the window's left edge does not pass, the last two
                 // pixels and the padding; adding it after a row moves the pointers to the start of
@@ -151,83 +148,83 @@ namespace SwarmParticleEngine.ImageFunctions
                 int height = b.Height - 2;
 
                 // One variable is reused for the red, green and blue results.
-                int R;
+                int value;
 
                 // for each line
                 for (int y = 0; y < height; y++)
                 {
                     // for each pixel
-                    for (int x = 0; x < width; x++, src2 += 3, dstScan0 += 3)
+                    for (int x = 0; x < width; x++, srcPtr += 3, dstPtr += 3)
                     {
                         // ------------------- RED ------------------- 
 
-                        R = (
-                        src2[2] * TopLeft +
-                        src2[(2 + 3)] * TopMid +
-                        src2[(2 + 6)] * TopRight +
+                        value = (
+                        srcPtr[2] * TopLeft +
+                        srcPtr[(2 + 3)] * TopMid +
+                        srcPtr[(2 + 6)] * TopRight +
 
-                        src2[(2 + srcStride)] * MidLeft +
-                        src2[(2 + 3 + srcStride)] * Pixel +
-                        src2[(2 + 6 + srcStride)] * MidRight +
+                        srcPtr[(2 + srcStride)] * MidLeft +
+                        srcPtr[(2 + 3 + srcStride)] * Pixel +
+                        srcPtr[(2 + 6 + srcStride)] * MidRight +
 
-                        src2[(2 + srcOffset)] * BottomLeft +
-                        src2[(2 + 3 + srcOffset)] * BottomMid +
-                        src2[(2 + 6 + srcOffset)] * BottomRight) / Factor + Offset;
+                        srcPtr[(2 + srcOffset)] * BottomLeft +
+                        srcPtr[(2 + 3 + srcOffset)] * BottomMid +
+                        srcPtr[(2 + 6 + srcOffset)] * BottomRight) / Factor + Offset;
 
                         // Clamps to a byte, because the weighted sum with Offset can fall outside
                         // 0 to 255.
-                        if (R < 0) R = 0;
-                        if (R > 255) R = 255;
+                        if (value < 0) value = 0;
+                        if (value > 255) value = 255;
 
                         // The result goes to the centre of the window, one row down and one pixel
                         // to the right of the pointer.
-                        dstScan0[(2 + 3 + srcStride)] = (byte)R;
+                        dstPtr[(2 + 3 + srcStride)] = (byte)value;
 
 
                         // ------------------- GREEN -------------------
-                        R = (
-                        src2[1] * TopLeft +
-                        src2[(1 + 3)] * TopMid +
-                        src2[(1 + 6)] * TopRight +
+                        value = (
+                        srcPtr[1] * TopLeft +
+                        srcPtr[(1 + 3)] * TopMid +
+                        srcPtr[(1 + 6)] * TopRight +
 
-                        src2[(1 + srcStride)] * MidLeft +
-                        src2[(1 + 3 + srcStride)] * Pixel +
-                        src2[(1 + 6 + srcStride)] * MidRight +
+                        srcPtr[(1 + srcStride)] * MidLeft +
+                        srcPtr[(1 + 3 + srcStride)] * Pixel +
+                        srcPtr[(1 + 6 + srcStride)] * MidRight +
 
-                        src2[(1 + srcOffset)] * BottomLeft +
-                        src2[(1 + 3 + srcOffset)] * BottomMid +
-                        src2[(1 + 6 + srcOffset)] * BottomRight) / Factor + Offset;
+                        srcPtr[(1 + srcOffset)] * BottomLeft +
+                        srcPtr[(1 + 3 + srcOffset)] * BottomMid +
+                        srcPtr[(1 + 6 + srcOffset)] * BottomRight) / Factor + Offset;
 
-                        if (R < 0) R = 0;
-                        if (R > 255) R = 255;
+                        if (value < 0) value = 0;
+                        if (value > 255) value = 255;
 
-                        dstScan0[(1 + 3 + srcStride)] = (byte)R;
+                        dstPtr[(1 + 3 + srcStride)] = (byte)value;
 
 
                         // ------------------- BLUE -------------------
-                        R = (
-                        src2[0] * TopLeft +
-                        src2[(0 + 3)] * TopMid +
-                        src2[(0 + 6)] * TopRight +
+                        value = (
+                        srcPtr[0] * TopLeft +
+                        srcPtr[(0 + 3)] * TopMid +
+                        srcPtr[(0 + 6)] * TopRight +
 
-                        src2[(0 + srcStride)] * MidLeft +
-                        src2[(0 + 3 + srcStride)] * Pixel +
-                        src2[(0 + 6 + srcStride)] * MidRight +
+                        srcPtr[(0 + srcStride)] * MidLeft +
+                        srcPtr[(0 + 3 + srcStride)] * Pixel +
+                        srcPtr[(0 + 6 + srcStride)] * MidRight +
 
-                        src2[(0 + srcOffset)] * BottomLeft +
-                        src2[(0 + 3 + srcOffset)] * BottomMid +
-                        src2[(0 + 6 + srcOffset)] * BottomRight) / Factor + Offset;
+                        srcPtr[(0 + srcOffset)] * BottomLeft +
+                        srcPtr[(0 + 3 + srcOffset)] * BottomMid +
+                        srcPtr[(0 + 6 + srcOffset)] * BottomRight) / Factor + Offset;
 
-                        if (R < 0) R = 0;
-                        if (R > 255) R = 255;
+                        if (value < 0) value = 0;
+                        if (value > 255) value = 255;
 
-                        dstScan0[(0 + 3 + srcStride)] = (byte)R;
+                        dstPtr[(0 + 3 + srcStride)] = (byte)value;
 
                     }
                     // The pointers have moved width*3 bytes, two pixels short of a full row; the
                     // offset takes them to the start of the next row.
-                    src2 += offset;
-                    dstScan0 += offset;
+                    srcPtr += offset;
+                    dstPtr += offset;
                 }
                 // unlock both images
                 b.UnlockBits(dstData);

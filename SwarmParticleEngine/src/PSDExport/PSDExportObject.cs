@@ -13,11 +13,11 @@ namespace SwarmParticleEngine.PSDExport
         /// </summary>
         CompositionClasses.BitzzComposition compo = null;
         /// <summary>
-        /// Geeft aan of de PSDManager object in gebruik is.
+        /// Geeft aan of het PSDExportObject in gebruik is.
         /// </summary>
         public bool IsBusy = false;
         /// <summary>
-        /// Geeft aan of de PSDManager object moet worden gecanceled of niet.
+        /// Geeft aan of het PSDExportObject moet worden gecanceled of niet.
         /// </summary>
         public bool Cancelled = false;
         /// <summary>
@@ -30,7 +30,7 @@ namespace SwarmParticleEngine.PSDExport
         public string UpdateMessage = "";
 
         /// <summary>
-        /// Instantieer PSDManager met het te gebruiken BitzzCompo.
+        /// Instantieer PSDExportObject met het te gebruiken BitzzCompo.
         /// </summary>
         /// <param name="InComp">Te gebruiken BitzzCompo object in PSD Export opbouw.</param>
         public PSDExportObject(CompositionClasses.BitzzComposition InComp)
@@ -44,7 +44,7 @@ namespace SwarmParticleEngine.PSDExport
         /// <param name="Filename">Waarnaar gesaved moet worden.</param>
         public void Save(string Filename)
         {
-            IsBusy = true; // De status van het PSD manager object moet hier aan worden bijgehouden.
+            IsBusy = true; // De status van het PSDExportObject moet hier aan worden bijgehouden.
             Cancelled = false;
             Progress = 0;
             UpdateMessage = "Exporting PSD... ";
@@ -107,7 +107,7 @@ namespace SwarmParticleEngine.PSDExport
 
             SaveLayer(ref psdFile, ref compo.Background.WorkingBitmap, "Background", imageSize);
             
-            Progress = Convert.ToInt32(Math.Round(CommonFunctions.RegelVanDrie(1, numOfLayers, 100)));
+            Progress = Convert.ToInt32(CommonFunctions.RegelVanDrie(1, numOfLayers, 100));
 
             // Do a layer.
             int layerCount = 0;
@@ -123,7 +123,7 @@ namespace SwarmParticleEngine.PSDExport
 
                     SaveLayer(ref psdFile, ref layer.WorkingBitmap, "Bitzz layer " + layerCount.ToString(), imageSize);
 
-                    Progress = Convert.ToInt32(Math.Round(CommonFunctions.RegelVanDrie((1 + layerCount), numOfLayers, 100)));
+                    Progress = Convert.ToInt32(CommonFunctions.RegelVanDrie((1 + layerCount), numOfLayers, 100));
                 }
             }
 
@@ -142,7 +142,7 @@ namespace SwarmParticleEngine.PSDExport
         /// <summary>
         /// Do a layer.
         /// </summary>
-        private void SaveLayer(ref PsdFile psdFile, ref Image bitzzlayer, string Layername, int imageSize)
+        private void SaveLayer(ref PsdFile psdFile, ref Image layerImage, string Layername, int imageSize)
         {
             Layer layer = new Layer(psdFile);
 
@@ -161,8 +161,8 @@ namespace SwarmParticleEngine.PSDExport
                 chan.ImageData = new byte[imageSize];
             }
 
-            FastBitmap bitzzLayer = new FastBitmap((Bitmap)bitzzlayer.Clone());
-            bitzzLayer.LockImage();
+            FastBitmap layerPixels = new FastBitmap((Bitmap)layerImage.Clone());
+            layerPixels.LockImage();
             for (int y = 0; y < psdFile.Rows; y++)
             {
                 if (Cancelled) { break; }
@@ -172,11 +172,11 @@ namespace SwarmParticleEngine.PSDExport
                 {
                     int index = rowStart + x;
 
-                    bitzzLayer.CopyPixelToPSDLayer(x, y, ref layer, index);
+                    layerPixels.CopyPixelToPSDLayer(x, y, ref layer, index);
                 }
             }
-            bitzzLayer.UnlockImage();
-            bitzzLayer.Dispose();
+            layerPixels.UnlockImage();
+            layerPixels.Dispose();
         }
 
     }    
