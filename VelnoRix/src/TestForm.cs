@@ -147,8 +147,8 @@ namespace VelnoRix
                 Image geSaturationChanged = Werkfoto;
                 // The slider runs from 0 to 200 and starts at 100, so 100 gives 1.0 and 200 gives
                 // 2.0.
-                float zaad = ((float)trackBarSat.Value) / 100.0F;
-                geSaturationChanged = ImageFX.ChangeSaturation(geSaturationChanged, zaad);
+                float factor = trackBarSat.Value / 100.0F;
+                geSaturationChanged = ImageFX.ChangeSaturation(geSaturationChanged, factor);
                 zoomBox1.Image = geSaturationChanged;
             }
         }
@@ -190,8 +190,8 @@ namespace VelnoRix
                 Image geOpacityChanged = Werkfoto;
                 // The slider runs from 0 to 100, so the factor is 0.0 to 1.0, and it starts at
                 // full opacity.
-                float zaad = ((float)trackBarOpacity.Value) / 100.0F;
-                geOpacityChanged = ImageFX.ChangeImageOpacity(geOpacityChanged, zaad);
+                float factor = trackBarOpacity.Value / 100.0F;
+                geOpacityChanged = ImageFX.ChangeImageOpacity(geOpacityChanged, factor);
                 zoomBox1.Image = geOpacityChanged;
             }
 
@@ -202,9 +202,9 @@ namespace VelnoRix
         {
             if (Werkfoto != null)
             {
-                Image gemultiplied = Werkfoto;
-                gemultiplied = ImageFX.ResizeImage(gemultiplied, 800);
-                zoomBox1.Image = gemultiplied;
+                Image geResized = Werkfoto;
+                geResized = ImageFX.ResizeImage(geResized, 800);
+                zoomBox1.Image = geResized;
             }
         }
 
@@ -225,8 +225,8 @@ namespace VelnoRix
                 Image geColorStuff = Werkfoto;
                 // The slider runs from -100 to 100, giving -1.0 to 1.0. Contrast stays at 1.0, so
                 // only brightness changes.
-                float zaad = ((float)trackBarBright.Value) / 100.0F;
-                geColorStuff = ImageFX.ChangeBrightnessContrast(geColorStuff, zaad, 1.0F);
+                float factor = trackBarBright.Value / 100.0F;
+                geColorStuff = ImageFX.ChangeBrightnessContrast(geColorStuff, factor, 1.0F);
                 zoomBox1.Image = geColorStuff;
             }
         }
@@ -238,8 +238,8 @@ namespace VelnoRix
                 Image geColorStuff = Werkfoto;
                 // The slider runs from 0 to 500, giving 0.0 to 5.0 with a start of 1.0. Brightness
                 // stays at 0.
-                float zaad = ((float)trackBarContrast.Value) / 100.0F;
-                geColorStuff = ImageFX.ChangeBrightnessContrast(geColorStuff, 0.0F, zaad);
+                float factor = trackBarContrast.Value / 100.0F;
+                geColorStuff = ImageFX.ChangeBrightnessContrast(geColorStuff, 0.0F, factor);
                 zoomBox1.Image = geColorStuff;
             }
         }

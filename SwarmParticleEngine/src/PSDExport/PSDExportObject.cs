@@ -107,7 +107,7 @@ namespace SwarmParticleEngine.PSDExport
 
             SaveLayer(ref psdFile, ref compo.Background.WorkingBitmap, "Background", imageSize);
             
-            Progress = Convert.ToInt32(CommonFunctions.RegelVanDrie(1, numOfLayers, 100));
+            Progress = Convert.ToInt32(Math.Round(CommonFunctions.RegelVanDrie(1, numOfLayers, 100)));
 
             // Do a layer.
             int layerCount = 0;
@@ -123,7 +123,7 @@ namespace SwarmParticleEngine.PSDExport
 
                     SaveLayer(ref psdFile, ref layer.WorkingBitmap, "Bitzz layer " + layerCount.ToString(), imageSize);
 
-                    Progress = Convert.ToInt32(CommonFunctions.RegelVanDrie((1 + layerCount), numOfLayers, 100));
+                    Progress = Convert.ToInt32(Math.Round(CommonFunctions.RegelVanDrie((1 + layerCount), numOfLayers, 100)));
                 }
             }
 

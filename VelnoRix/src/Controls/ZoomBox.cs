@@ -113,10 +113,10 @@ namespace VelnoRix.Controls
             }
             else
             {
-                int NewWidth = foto.Width;
-                int NewHeight = foto.Height;
-                int ImageWidth = NewWidth;
-                int ImageHeight = NewHeight;
+                int SourceWidth = foto.Width;
+                int SourceHeight = foto.Height;
+                int ImageWidth = SourceWidth;
+                int ImageHeight = SourceHeight;
 
                 switch (_Displaymode)
                 {
@@ -152,9 +152,9 @@ namespace VelnoRix.Controls
                             // Scales from the image's own size. For example, 800x600 at 150
                             // percent gives 1200x900.
                             ImageWidth = Convert.ToInt32(
-                                System.Math.Round(((double)NewWidth / 100) * _ZoomPercent, 0));
+                                System.Math.Round(((double)SourceWidth / 100) * _ZoomPercent, 0));
                             ImageHeight = Convert.ToInt32(
-                                System.Math.Round(((double)NewHeight / 100) * _ZoomPercent, 0));
+                                System.Math.Round(((double)SourceHeight / 100) * _ZoomPercent, 0));
 
                             ImageBox.Location = new Point(0, 0);
                             ImageBox.Width = ImageWidth;

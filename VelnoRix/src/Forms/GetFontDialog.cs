@@ -136,9 +136,9 @@ namespace VelnoRix.Forms
         /// </summary>
         private Color FitColor(Color SelColor)
         {
-            int avgage = Convert.ToInt32(Math.Round(Convert.ToDouble(SelColor.R + SelColor.G + SelColor.B) / 3));
-            avgage = 255 - avgage;
-            return Color.FromArgb(avgage, avgage, avgage);
+            int grey = Convert.ToInt32(Math.Round(Convert.ToDouble(SelColor.R + SelColor.G + SelColor.B) / 3));
+            grey = 255 - grey;
+            return Color.FromArgb(grey, grey, grey);
         }
         private int FindFamily(string fam)
         {

@@ -50,11 +50,11 @@ namespace VelnoRix.Forms
         {
             // The background is faded onto white, so its transparent areas show white rather than
             // the panel colour.
-            Image empty = new Bitmap(this.BGImage.Width, this.BGImage.Height);
-            empty = ImageFX.FillColor(empty, Color.White);
-            empty = ImageFX.FillImage(empty, ImageFX.ChangeImageOpacity(this.BGImage, .50F));
+            Image fadedBackground = new Bitmap(this.BGImage.Width, this.BGImage.Height);
+            fadedBackground = ImageFX.FillColor(fadedBackground, Color.White);
+            fadedBackground = ImageFX.FillImage(fadedBackground, ImageFX.ChangeImageOpacity(this.BGImage, .50F));
 
-            this.PanelBGImage.BackgroundImage = empty;
+            this.PanelBGImage.BackgroundImage = fadedBackground;
 
             //set bitmap
             if (CurrentLayer.RegionBitmap == null)

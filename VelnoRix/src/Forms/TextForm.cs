@@ -83,7 +83,7 @@ namespace VelnoRix.Forms
             Graphics Gr = Graphics.FromImage(Bmp);
             using (SolidBrush brush = new SolidBrush(SelectedColor))
             {
-                Gr.DrawString(textBoxTitel.Text, SelectedFont, brush, (float)StartPos.X, (float)StartPos.Y);
+                Gr.DrawString(textBoxTitel.Text, SelectedFont, brush, StartPos.X, StartPos.Y);
             }
             Gr.Dispose();
 
