@@ -141,16 +141,16 @@ namespace VelnoRix
             // asked for a name. Cancelling that dialog saves nothing and leaves the name empty.
             if (this.CurrentFileName == "")
             {
-                SaveFileDialog ofdlg = new SaveFileDialog();
-                ofdlg.Filter = "VelnoRix file|*.Bitzz";
+                SaveFileDialog sfdlg = new SaveFileDialog();
+                sfdlg.Filter = "VelnoRix file|*.Bitzz";
                 string pdfolder = 
                 Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
-                ofdlg.InitialDirectory = pdfolder;
-                DialogResult res = ofdlg.ShowDialog();
+                sfdlg.InitialDirectory = pdfolder;
+                DialogResult res = sfdlg.ShowDialog();
                 if (res == DialogResult.OK)
                 {
-                    this.CurrentComposition.Save(ofdlg.FileName);
-                    this.CurrentFileName = ofdlg.FileName;
+                    this.CurrentComposition.Save(sfdlg.FileName);
+                    this.CurrentFileName = sfdlg.FileName;
                     SetFileNameInTitleBar();
                 }
             }
@@ -162,16 +162,16 @@ namespace VelnoRix
         /// </summary>
         private void SaveFileAs()
         {
-            SaveFileDialog ofdlg = new SaveFileDialog();
-            ofdlg.Filter = "VelnoRix file|*.Bitzz";
+            SaveFileDialog sfdlg = new SaveFileDialog();
+            sfdlg.Filter = "VelnoRix file|*.Bitzz";
             string pdfolder =
             Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
-            ofdlg.InitialDirectory = pdfolder;
-            DialogResult res = ofdlg.ShowDialog();
+            sfdlg.InitialDirectory = pdfolder;
+            DialogResult res = sfdlg.ShowDialog();
             if (res == DialogResult.OK)
             {
-                this.CurrentComposition.Save(ofdlg.FileName);
-                this.CurrentFileName = ofdlg.FileName;
+                this.CurrentComposition.Save(sfdlg.FileName);
+                this.CurrentFileName = sfdlg.FileName;
                 SetFileNameInTitleBar();
             }
         }
