@@ -19,7 +19,7 @@ namespace VelnoRix.Tests
     /// <summary>
     /// The layer dialogs, PSD export and quick projects, each driven through its own controls.
     /// </summary>
-    public class DialogTests2
+    public class LayerDialogTests
     {
         /// <summary>
         /// Runs the message loop until the form has closed itself after its background work.
@@ -37,7 +37,7 @@ namespace VelnoRix.Tests
 
         static List<string> MakePhotos()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "DialogTests2-" + Guid.NewGuid());
+            string folder = Path.Combine(Path.GetTempPath(), "LayerDialogTests-" + Guid.NewGuid());
             Directory.CreateDirectory(folder);
             List<string> files = new List<string>();
             foreach (Color color in new[] { Color.Red, Color.Green, Color.Blue })
@@ -170,7 +170,7 @@ namespace VelnoRix.Tests
         [Fact]
         public void PSDFormExportsTheCompositionAndCloses()
         {
-            string file = Path.Combine(Path.GetTempPath(), "DialogTests2-" + Guid.NewGuid() + ".psd");
+            string file = Path.Combine(Path.GetTempPath(), "LayerDialogTests-" + Guid.NewGuid() + ".psd");
             PSDExportObject exporter = new PSDExportObject(new BitzzComposition(200, 160));
             PSDForm form = new PSDForm(ref exporter, file);
             form.Show();

@@ -12,7 +12,7 @@ using static VelnoRix.Tests.FormDriver;
 
 namespace VelnoRix.Tests
 {
-    public class DialogTests1
+    public class ChoiceDialogTests
     {
         [Fact]
         public void CustomSizeCancelGivesCancel()
@@ -138,7 +138,7 @@ namespace VelnoRix.Tests
         [Fact]
         public void TestFormOpensAnIndexedImageAndReplacesAColourInIt()
         {
-            string file = Path.Combine(Path.GetTempPath(), "DialogTests1-" + Guid.NewGuid() + ".gif");
+            string file = Path.Combine(Path.GetTempPath(), "ChoiceDialogTests-" + Guid.NewGuid() + ".gif");
             System.Diagnostics.Process.Start("convert", "-size 1200x900 xc:rgb(254,0,0) " + file).WaitForExit();
             try
             {
